@@ -1,0 +1,4 @@
+namespace Fence.Controls
+{
+    public delegate void DateChangedEventHandler(object sender, DateChangedEventArgs e);
+}

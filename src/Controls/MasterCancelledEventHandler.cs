@@ -1,0 +1,5 @@
+using System;
+namespace Fence.Controls
+{
+    public delegate void MasterCancelledEventHandler(object sender, EventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace Fence.Controls
+{
+    public delegate void MasterPageChangedEventHandler(object sender, MasterPageChangedEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace Fence.Controls
+{
+    public delegate void PageChangedEventHandler(object sender, PageChangedEventArgs e);
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Windows.Forms;
+using ComponentFactory.Krypton.Toolkit;
+using Fence.Controls;
+using Fence.Pages.Management;
+using Fence.Engine.db;
+using Fence.Engine.log;
+using Fence.Engine.Misc;
+using Fence.Engine.net;
+using Fence.Engine.net.rule;
+using Fence.Engine.net.zone;
+
+namespace Fence.Pages
+{
+    public partial class ErrorReport : FenceForm
+    {
+        private Exception _error = null;
+
+        public Exception Error
+        {
+            get { return _error; }
+            set { _error = value; }
+        }
+
+        public ErrorReport()
+            : base()
+        {
+            InitializeComponent();
+        }
+
+        private void bApply_Click(object sender, EventArgs e)
+        {
+            if (Error != null)
+            {
+                //Собираем инфо об ошибке
+                try
+                {
+                    String ExDescription = String.Format("OS Version: {0}\n", Environment.OSVersion.VersionString);
+
+                    String s = String.Empty;
+                    foreach (System.Security.Principal.IdentityReference r in System.Security.Principal.WindowsIdentity.GetCurrent().Groups)
+                    {
+                        if (!String.IsNullOrEmpty(s))
+                            s += ", ";
+                        s += r.Value;
+                    }
+                    ExDescription += String.Format("Windows User Groups: {0}\n", s);
+                    ExDescription += String.Format(".NET Framework Version: {0}\n\n", Environment.Version.ToString());
+
+                    ExDescription += Error.StackTrace;
+
+                    //Отправляем отчет в техподдержку
+                    Engine.db.db_web.SendErrorReport(
+                        Engine.db.db_filter.GuidLCF,
+                        Error.Message,
+                        ExDescription,
+                        this.tDescription.Text);
+                }
+                catch
+                { 
+                }
+            }
+
+            this.Close();
+        }
+    }
+}
