@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Fence.Engine;
+using db = Fence.Engine.db;
 using Fence.Engine.Entities;
 using Fence.Pages;
 

@@ -51,9 +51,9 @@ namespace Fence.Controls
 			this.l4 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
 			this.tbHost = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
 			this.uControl = new Fence.Controls.ControlPanel();
-			this.bClearWhite = new Fence.FenceButton();
-			this.bClearBlack = new Fence.FenceButton();
-			this.cbAddHost = new Fence.FenceButton();
+			this.bClearWhite = new Fence.Controls.FenceButton();
+			this.bClearBlack = new Fence.Controls.FenceButton();
+			this.cbAddHost = new Fence.Controls.FenceButton();
 			this.pLoading = new Fence.Controls.DoubleBufferPanel();
 			this.ll1 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
 			this.ll0 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();

@@ -7,6 +7,7 @@ using System.Text.RegularExpressions;
 using Fence.Pages;
 using Fence.Engine.Entities;
 using Fence.Engine;
+using db = Fence.Engine.db;
 
 namespace Fence.Controls
 {

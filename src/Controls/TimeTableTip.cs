@@ -77,10 +77,11 @@ namespace Fence.Controls
                     }
                     else
                     {
-                        // Only AllDays entries are listed and counted; other days are skipped.
+                        // In simple mode every day holds the same periods, so only Sunday's
+                        // entries are listed and counted; other days are skipped.
                         foreach (TimeTablePeriodInfo day in Periods)
                         {
-                            if (day.Day == WeekDays.AllDays)
+                            if (day.Day == DayOfWeek.Sunday)
                             {
                                 // Integer division drops minutes (5400 s shows as 1), and an end
                                 // of 24 shows as 0, so 79200 to 86400 reads "с 22:00 до 0:00".

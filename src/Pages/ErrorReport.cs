@@ -2,13 +2,7 @@ using System;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using Fence.Controls;
-using Fence.Pages.Management;
 using Fence.Engine.db;
-using Fence.Engine.log;
-using Fence.Engine.Misc;
-using Fence.Engine.net;
-using Fence.Engine.net.rule;
-using Fence.Engine.net.zone;
 
 namespace Fence.Pages
 {

@@ -3,6 +3,7 @@
 using ComponentFactory.Krypton.Toolkit;
 using Fence.Controls;
 using Fence.Engine;
+using db = Fence.Engine.db;
 using Fence.Engine.Entities;
 using Fence.Engine.Modules;
 using Fence.Properties;
@@ -412,9 +413,9 @@ namespace Fence.Pages
                 StopFilterVariant result = st.ChoosedVariant;
                 switch (result)
                 {
-                    // Only Cancel is handled here. The switch is set back to On to match the
-                    // filter, which keeps running.
-                    case StopFilterVariant.Cancel:
+                    // Only a dismissed dialog (None) is handled here. The switch is set back to On
+                    // to match the filter, which keeps running.
+                    case StopFilterVariant.None:
                         this.fsWork.SetState(SwitchState.On);
                         break;
                 }

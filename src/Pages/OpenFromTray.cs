@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 
 using Fence.Engine;
+using db = Fence.Engine.db;
 using Fence.Engine.Entities;
 
 namespace Fence.Pages

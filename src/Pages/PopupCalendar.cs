@@ -5,11 +5,9 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using Fence.Engine.db;
-using Fence.Rules;
 using Fence.Controls;
 using Fence.Engine.Entities;
 using Fence.Engine;
-using Fence.Classes;
 using Fence;
 using Fence.Pages;
 

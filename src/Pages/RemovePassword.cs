@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Fence.Engine.db;
 using System.Threading;
 using Fence.Controls;
-using Fence.Engine.Services;
 
 namespace Fence.Pages
 {

@@ -5,12 +5,9 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using Fence.Engine;
 using Fence.Engine.db;
-using Fence.Engine.Include;
 using Fence.Engine.Entities;
 using Fence.Controls;
 using Fence.Properties;
-using Fence.Pages.Bases;
-using Fence.Includes;
 
 namespace Fence.Pages
 {

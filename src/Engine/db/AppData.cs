@@ -8,7 +8,6 @@ using Fence.Engine.Tools;
 
 namespace Fence.Engine.db
 {
-	public delegate void FilterStatusChangedEventHandler(object sender, EventArgs e);
 	/// <summary>
 	/// Process-wide cache of filter settings, read lazily from db_filter and written back in one
 	/// pass by SaveChanges. Several background threads started by Init read and update these
