@@ -62,18 +62,32 @@ namespace ComponentFactory.Krypton.Toolkit
 	}
 
 	/// <summary>
-	/// A form. AllowFormChrome asks for the toolkit's own themed frame; this stand-in draws none, so
-	/// the form always shows the frame its FormBorderStyle gives.
+	/// A form whose client area is painted from StateCommon.Back. AllowFormChrome asks for the
+	/// toolkit's own themed frame; this stand-in draws none, so the form always shows the frame its
+	/// FormBorderStyle gives.
 	/// </summary>
 	public class KryptonForm : Form
 	{
 		public KryptonForm()
 		{
 			AllowFormChrome = true;
+			StateCommon = new PaletteTriple(Invalidate);
 		}
 
 		[DefaultValue(true)]
 		public bool AllowFormChrome { get; set; }
+
+		public PaletteTriple StateCommon { get; private set; }
+
+		protected override void OnPaintBackground(PaintEventArgs e)
+		{
+			if (StateCommon.Back.Color1.IsEmpty)
+			{
+				base.OnPaintBackground(e);
+				return;
+			}
+			Renderer.FillBack(e.Graphics, ClientRectangle, null, StateCommon.Back.Color1, StateCommon.Back.Color2, StateCommon.Back.ColorStyle);
+		}
 	}
 
 	public class KryptonDataGridViewTextBoxColumn : DataGridViewTextBoxColumn
