@@ -1175,7 +1175,14 @@ namespace Fence.Controls
 			{
 				case 0:
 				{
+					// The columns go into the grid before their link colours are set: Mono's
+					// DataGridViewLinkColumn needs its grid for those.
 					DataGridViewLinkColumn Column2 = new DataGridViewLinkColumn();
+					KryptonDataGridViewTextBoxColumn Column0 = new KryptonDataGridViewTextBoxColumn();
+					KryptonDataGridViewTextBoxColumn Column1 = new ComponentFactory.Krypton.Toolkit.KryptonDataGridViewTextBoxColumn();
+					DataGridViewLinkColumn Column3 = new DataGridViewLinkColumn();
+					KryptonDataGridViewTextBoxColumn Column4 = new KryptonDataGridViewTextBoxColumn();
+					this.gv.Columns.AddRange(Column2, Column0, Column1, Column3, Column4);
                     Column2.HeaderText = "Адрес страницы";
 					Column2.Width = 300;
 					Column2.ValueType = typeof(string);
@@ -1183,32 +1190,26 @@ namespace Fence.Controls
 					Column2.LinkColor = Color.RoyalBlue;
 					Column2.SortMode = DataGridViewColumnSortMode.Automatic;
 
-					KryptonDataGridViewTextBoxColumn Column0 = new KryptonDataGridViewTextBoxColumn();
                     Column0.HeaderText = "Время посещения";
 					Column0.Width = 190;
 					Column0.ValueType = typeof(DateTime);
 
-					KryptonDataGridViewTextBoxColumn Column1 = new ComponentFactory.Krypton.Toolkit.KryptonDataGridViewTextBoxColumn();
                     Column1.HeaderText = "Доступ";
 					Column1.Width = 100;
 					Column1.ValueType = typeof(string);
 					Column1.SortMode = DataGridViewColumnSortMode.NotSortable;
 
-					DataGridViewLinkColumn Column3 = new DataGridViewLinkColumn();
                     Column3.HeaderText = "Действие";
 					Column3.Width = 100;
 					Column3.ValueType = typeof(string);
 					Column3.VisitedLinkColor = Color.Silver;
 					Column3.SortMode = DataGridViewColumnSortMode.NotSortable;
 
-					KryptonDataGridViewTextBoxColumn Column4 = new KryptonDataGridViewTextBoxColumn();
                     Column4.HeaderText = "Категории";
 					Column4.Width = 280;
 					Column4.ValueType = typeof(string);
 					Column4.SortMode = DataGridViewColumnSortMode.NotSortable;
 					
-					this.gv.Columns.AddRange(Column2, Column0, Column1, Column3, Column4);
-
 					JournalFilter j = GetFilter();
 					
 					// An inverted range leaves the new columns empty and shows a warning.
@@ -1261,7 +1262,12 @@ namespace Fence.Controls
 
 				case 1:
 				{
+					// The columns go into the grid before their link colours are set: Mono's
+					// DataGridViewLinkColumn needs its grid for those.
 					DataGridViewLinkColumn Column0 = new DataGridViewLinkColumn();
+					KryptonDataGridViewTextBoxColumn Column1 = new ComponentFactory.Krypton.Toolkit.KryptonDataGridViewTextBoxColumn();
+					KryptonDataGridViewTextBoxColumn Column2 = new KryptonDataGridViewTextBoxColumn();
+					this.gv.Columns.AddRange(Column0, Column1, Column2);
                     Column0.HeaderText = "Адрес страницы";
 					Column0.Width = 466;
 					Column0.ValueType = typeof(string);
@@ -1269,18 +1275,14 @@ namespace Fence.Controls
 					Column0.LinkColor = Color.RoyalBlue;
 					Column0.SortMode = DataGridViewColumnSortMode.Automatic;
 
-					KryptonDataGridViewTextBoxColumn Column1 = new ComponentFactory.Krypton.Toolkit.KryptonDataGridViewTextBoxColumn();
                     Column1.HeaderText = "Обращений";
 					Column1.Width = 140;
 					Column1.ValueType = typeof(int);
 
-					KryptonDataGridViewTextBoxColumn Column2 = new KryptonDataGridViewTextBoxColumn();
                     Column2.HeaderText = "Категории";
 					Column2.Width = 360;
 					Column2.ValueType = typeof(string);
 					Column2.SortMode = DataGridViewColumnSortMode.NotSortable;
-
-					this.gv.Columns.AddRange(Column0, Column1, Column2);
 
 					JournalFilter j = GetFilter();
 					
