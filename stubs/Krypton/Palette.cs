@@ -89,7 +89,7 @@ namespace ComponentFactory.Krypton.Toolkit
 	}
 
 	/// <summary>
-	/// Content of a control: ShortText for its text, LongText for its extra text; Color1 and Font
+	/// Content of a control: ShortText for its text; Color1 and Font
 	/// serve the input controls and grid cells, which have a single text.
 	/// </summary>
 	public class PaletteContent : PaletteItem
@@ -101,11 +101,9 @@ namespace ComponentFactory.Krypton.Toolkit
 		public PaletteContent(Action Changed) : base(Changed)
 		{
 			ShortText = new PaletteContentText(Changed);
-			LongText = new PaletteContentText(Changed);
 		}
 
 		public PaletteContentText ShortText { get; private set; }
-		public PaletteContentText LongText { get; private set; }
 		public Padding Padding { get { return m_Padding; } set { Set(ref m_Padding, value); } }
 		public Color Color1 { get { return m_Color1; } set { Set(ref m_Color1, value); } }
 		public Font Font { get { return m_Font; } set { Set(ref m_Font, value); } }
