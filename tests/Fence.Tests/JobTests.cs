@@ -63,6 +63,9 @@ namespace Fence.Tests
 		{
 			Main main = StartRegistered();
 			FilterTab tab = Tab<FilterTab>(main, 0);
+			// The new store's casino and games flags agree, so their one switch shows what it holds.
+			Assert.Equal(SwitchState.On, Harness.Get<FenceSwitch>(tab, "fsGames").State);
+			Assert.True(db_filter.IsCasinoChecked());
 			Harness.Answer<SwitchSet>(set =>
 			{
 				Harness.Click(Harness.Get<Control>(Harness.Get<Pager>(set, "pager"), "b2"));
