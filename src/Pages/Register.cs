@@ -19,7 +19,6 @@ namespace Fence.Pages
     /// </summary>
     public class Register : FenceForm
     {
-        protected const string EMAIL_REGEX = @"^([\w-\.]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([\w-]+\.)+))([a-zA-Z]{1,4}|[0-9]{1,3})(\]?)$";
         private const int MIN_PASSWORD_LENGTH = 6;
         private const string LICENSE_FILENAME = "license.lic";
 
@@ -254,7 +253,6 @@ namespace Fence.Pages
                 File.WriteAllText(App.AppDataPath + LICENSE_FILENAME, License);
             }
             db_filter.Register();
-            db_filter.SaveDb();
         }
 
         private void ShowServerProblem(bool ServerError, bool ServerNotRespond)
@@ -294,7 +292,7 @@ namespace Fence.Pages
             {
                 return true;
             }
-            if (!new Regex(EMAIL_REGEX).IsMatch(Field.Text.Trim()))
+            if (!new Regex(RestorePassword.EMAIL_REGEX).IsMatch(Field.Text.Trim()))
             {
                 this.SetError(Field, Label, Resources.S100105);
                 return true;

@@ -15,7 +15,7 @@ namespace Fence.Pages
   {
     #region Init
     #region Regex
-    protected const string EMAIL_REGEX    = @"^([\w-\.]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([\w-]+\.)+))([a-zA-Z]{1,4}|[0-9]{1,3})(\]?)$";
+    protected internal const string EMAIL_REGEX    = @"^([\w-\.]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([\w-]+\.)+))([a-zA-Z]{1,4}|[0-9]{1,3})(\]?)$";
     #endregion
 
     #region components
