@@ -49,7 +49,8 @@ namespace ComponentFactory.Krypton.Toolkit
 		protected virtual PaletteTriple CurrentState(out Image StateImage)
 		{
 			ButtonImageStates images = Values.ImageStates;
-			StateImage = m_bPressed ? images.ImagePressed : m_bTracking ? images.ImageTracking : images.ImageNormal;
+			// No form sets a disabled image, so a disabled button shows only Values.Image.
+			StateImage = !Enabled ? null : m_bPressed ? images.ImagePressed : m_bTracking ? images.ImageTracking : images.ImageNormal;
 			return !Enabled ? StateDisabled : m_bPressed ? StatePressed : m_bTracking ? StateTracking : StateNormal;
 		}
 
