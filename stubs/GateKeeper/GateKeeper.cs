@@ -152,7 +152,7 @@ namespace GateKeeper
 					account.WannaGift = Query["wanna"] == "true";
 					return Data(0);
 				case ERROR_REPORT:
-					Console.WriteLine("Error report: {0}\n{1}\n{2}", Query["error"], Query["message"], Query["comments"]);
+					Console.WriteLine("Error report {3}: {0}\n{1}\n{2}", Query["error"], Query["message"], Query["comments"], Query["guid"]);
 					return Data(0);
 				case GET_LICENSE:
 					// The licence server: it always refuses.

@@ -36,8 +36,8 @@ namespace Fence.Tests
 			AppData.FilterTimeTable.SetSimpleCell(new TimeTableCellInfo(22, true, 3600));
 			Assert.Equal(AppData.BlockPageText, db_filter.GetBlockPageText());
 			AppData.BlockPageText = "Закрыто";
-			Assert.False(AppData.WannaGift);
 			AppData.WannaGift = true;
+			Assert.True(AppData.WannaGiftOptionChanged);
 			AppData.SaveChanges();
 
 			Harness.ForgetState();

@@ -175,9 +175,10 @@ namespace Fence.Tests
 		}
 
 		/// <summary>
-		/// A server that answers every request with Reply, for as long as it is not disposed.
+		/// A server that answers every request with Reply, for as long as it is not disposed, and
+		/// keeps the requested addresses in Requests when one is given.
 		/// </summary>
-		public static IDisposable FixedReply(string Reply, out string Address)
+		public static IDisposable FixedReply(string Reply, out string Address, List<string> Requests = null)
 		{
 			HttpListener listener = new HttpListener();
 			Address = string.Format("http://localhost:{0}/", FreePort());
@@ -190,6 +191,13 @@ namespace Fence.Tests
 					while (true)
 					{
 						HttpListenerContext context = listener.GetContext();
+						if (Requests != null)
+						{
+							lock (Requests)
+							{
+								Requests.Add(context.Request.RawUrl);
+							}
+						}
 						byte[] body = Encoding.UTF8.GetBytes(Reply);
 						context.Response.OutputStream.Write(body, 0, body.Length);
 						context.Response.Close();

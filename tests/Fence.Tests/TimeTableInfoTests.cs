@@ -65,6 +65,9 @@ namespace Fence.Tests
 			Assert.Equal(9 * HOUR, shutdown.StartSecond);
 			Assert.Null(table.GetSimpleTimeTable()[9].Selected);
 			Assert.False(table.IsSimple);
+			table.SetSimpleCell(table.GetSimpleTimeTable()[9]);
+			Assert.Equal(9 * HOUR, Assert.Single(table.GetShutdownPeriods()).StartSecond);
+			Assert.Equal(8, table.GetPeriods().Count);
 			Assert.False(table.GetDetailTimeTable().Single(c => c.Day == DayOfWeek.Sunday && c.Number == 9).Selected.Value);
 		}
 

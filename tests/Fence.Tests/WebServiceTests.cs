@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Fence.Engine.db;
 using Xunit;
 
@@ -61,6 +62,19 @@ namespace Fence.Tests
 			{
 				Harness.Reset(sAddress);
 				Assert.Equal(Expected, db_web.Authorize("a@example.org", "secret1"));
+			}
+		}
+
+		[Fact]
+		public void ErrorReportNamesItsInstallation()
+		{
+			string sAddress;
+			List<string> requests = new List<string>();
+			using (Harness.FixedReply("<data version=\"100\" error=\"0\" />", out sAddress, requests))
+			{
+				Harness.Reset(sAddress);
+				Assert.Equal(RequestResult.Done, db_web.SendErrorReport("3f2a-11", "error", "message", "comments"));
+				Assert.Contains("guid=3f2a-11", Assert.Single(requests));
 			}
 		}
 

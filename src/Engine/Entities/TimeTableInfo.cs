@@ -116,9 +116,8 @@ namespace Fence.Engine.Entities
 				{
 					if ((int)m_AllCells[i].Day == iDay)
 					{
-						// Selected.Value throws if a detailed cell holds null; only the simple
-						// view uses null, and SetSimpleCell copies that null into the detailed
-						// cells.
+						// Detailed cells hold true or false; only the simple view uses null, and
+						// SetSimpleCell leaves the detailed cells as they are for it.
 						if (m_AllCells[i].Selected.Value == true)
 						{
 							if (current != null)
@@ -288,8 +287,8 @@ namespace Fence.Engine.Entities
 				for (int i = 0; i < m_AllCells.Count; i++)
 				{
 					// Matches cells of every day, so one simple cell sets the same hour across the
-					// whole week.
-					if (Cell.IsPeriodIncluded(m_AllCells[i].StartSecond, m_AllCells[i].EndSecond))
+					// whole week. A mixed cell (null) keeps each day's own value.
+					if (Cell.Selected != null && Cell.IsPeriodIncluded(m_AllCells[i].StartSecond, m_AllCells[i].EndSecond))
 					{
 						m_AllCells[i].Selected = Cell.Selected;
 					}

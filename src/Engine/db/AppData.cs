@@ -174,9 +174,10 @@ namespace Fence.Engine.db
 				EventWaitHandle ewh = EventWaitHandle.OpenExisting(EVENT_FILTER_CHANGE_STATUS);
 				while (true)
 				{
-					// The event is manual-reset, so it is reset by hand at the end of each pass; a
-					// signal that arrives during the pass is lost by that reset.
+					// The event is manual-reset, so it is reset by hand as each pass starts; a
+					// signal that arrives during the pass leads to another pass.
 					ewh.WaitOne();
+					ewh.Reset();
 					m_bFilterIsActive = db_filter.IsFilterActive();
 					if (FilterStatusChanged != null)
 					{
@@ -189,7 +190,6 @@ namespace Fence.Engine.db
 						CheckOSFServer();
 						CheckDNSServer();
 					}
-					ewh.Reset();
 				}
 			}
 			catch
@@ -216,7 +216,10 @@ namespace Fence.Engine.db
 					AppData.EVENT_ALLOW_RESOURCE_POPUP_CLOSED);
 				while (true)
 				{
+					// Reset as the pass starts, so a request signalled during the pass leads to
+					// another pass.
 					ewhAllow.WaitOne();
+					ewhAllow.Reset();
 					if (App.MainForm != null && App.MainForm.IsHandleCreated)
 					{
 						// Shows one allow-resource popup per loop pass and waits for the
@@ -227,7 +230,6 @@ namespace Fence.Engine.db
 							ewhAllowClosed.WaitOne();
 						}
 					}
-					ewhAllow.Reset();
 				}
 			}
 			catch
@@ -627,8 +629,8 @@ namespace Fence.Engine.db
 			set
 			{
 				bool bNewValue = value;
-				// Throws when the getter has not been read first, because the cache is still null.
-				if (m_bWannaGift.Value != bNewValue)
+				// The getter loads the cache first when it is still null.
+				if (WannaGift != bNewValue)
 				{
 					m_bWannaGiftOptionChanged = true;
 				}
@@ -722,6 +724,7 @@ namespace Fence.Engine.db
             EventWaitHandle ewh = new EventWaitHandle(false, EventResetMode.AutoReset,
                 AppData.EVENT_POLICIES_UPDATED);
             ewh.Set();
+            ewh.Close();
 		}
 		public static void RunFilter()
 		{

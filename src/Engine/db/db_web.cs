@@ -430,12 +430,13 @@ namespace Fence.Engine.db
             WebClient c = new WebClient();
             try
             {
-                string reponse = c.DownloadString(string.Format("{0}Services/GateKeeper.ashx?id={1}&error={2}&message={3}&comments={4}",
+                string reponse = c.DownloadString(string.Format("{0}Services/GateKeeper.ashx?id={1}&error={2}&message={3}&comments={4}&guid={5}",
                     App.WebServerAddress,
                     WEB_SERVICE_ERROR_REPORT_ID,
                     HttpUtility.UrlEncode(Error),
                     HttpUtility.UrlEncode(Message),
-                    HttpUtility.UrlEncode(UserComments)));
+                    HttpUtility.UrlEncode(UserComments),
+                    HttpUtility.UrlEncode(Guid)));
 
                 StringReader sr = new StringReader(reponse);
                 XmlReader xmlr = XmlReader.Create(sr);
