@@ -41,6 +41,7 @@ namespace Fence.Controls
             form.Top = App.MainForm.Top + App.MainForm.Height - PASSWORD_FORM_MARGIN - form.Height;
             // Modal, so this handler returns only after the dialog closes.
             form.ShowDialog();
+            form.Dispose();
         }
 
         protected override void Dispose(bool disposing)

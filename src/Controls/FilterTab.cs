@@ -26,8 +26,8 @@ namespace Fence.Controls
             UpdateSwitches();
 
             // A category with no child entries has nothing to switch, so its switch and its list
-            // link are disabled. SetNoMasterMode and SetMasterModeFilters set the chat and
-            // download controls back to enabled without checking these lists.
+            // link are disabled. SetNoMasterMode and SetMasterModeFilters enable the chat and
+            // download controls again only when their lists have entries.
             if (db.AppData.MessagingRoot.Kids.Count == 0)
             {
                 fsOnlineChat.Enabled = false;
@@ -82,6 +82,7 @@ namespace Fence.Controls
         {
             TimeTableSample tts = new TimeTableSample();
             tts.ShowDialog();
+            tts.Dispose();
         }
 
         private void ttSimple_OnTimeTableChanged(object sender, TimeTableEventArgs e)
@@ -96,6 +97,7 @@ namespace Fence.Controls
         {
             ChooseTimeTable ctt = new ChooseTimeTable();
             ctt.ShowDialog();
+            ctt.Dispose();
             // The advanced dialog may have changed the schedule, so the grid and the tip are
             // reloaded after it closes.
             ttSimple.FillTable(db.AppData.FilterTimeTable.GetSimpleTimeTable());
@@ -168,6 +170,7 @@ namespace Fence.Controls
             // after it closes.
             SwitchSet ss = new SwitchSet(db.AppData.MessagingRoot);
             ss.ShowDialog();
+            ss.Dispose();
             UpdateSwitches();
         }
 
@@ -175,6 +178,7 @@ namespace Fence.Controls
         {
             SwitchSet ss = new SwitchSet(db.AppData.OtherRoot);
             ss.ShowDialog();
+            ss.Dispose();
             UpdateSwitches();
         }
 
@@ -182,6 +186,7 @@ namespace Fence.Controls
         {
             SwitchSet ss = new SwitchSet(db.AppData.DownloadFilesRoot);
             ss.ShowDialog();
+            ss.Dispose();
             UpdateSwitches();
         }
 
@@ -210,10 +215,11 @@ namespace Fence.Controls
             // hidden.
             l1.Enabled = l2.Enabled = l3.Enabled = l4.Enabled = l5.Enabled = l6.Enabled = l7.Enabled = l8.Enabled = l9.Enabled = l10.Enabled = l11.Enabled = l12.Enabled = l13.Enabled = true;
             l14.Visible = l15.Visible = l16.Visible = l17.Visible = true;
-            fsDirtySex.Enabled = fsSocialNets.Enabled = fsOnlineChat.Enabled = fsSwear.Enabled = fsGames.Enabled = fsFiles.Enabled = true;
+            fsDirtySex.Enabled = fsSocialNets.Enabled = fsSwear.Enabled = fsGames.Enabled = true;
             fsFileNets.Visible = fsOther.Visible = true;
             linkOther.Visible = true;
-            linkOnlineChat.Enabled = linkFiles.Enabled = true;
+            fsOnlineChat.Enabled = linkOnlineChat.Enabled = db.AppData.MessagingRoot.Kids.Count > 0;
+            fsFiles.Enabled = linkFiles.Enabled = db.AppData.DownloadFilesRoot.Kids.Count > 0;
             pTimeTable.Visible = true;
             gTip1.Visible = false;
             gTip2.Visible = false;
@@ -229,10 +235,11 @@ namespace Fence.Controls
         {
             l1.Enabled = l2.Enabled = l3.Enabled = l4.Enabled = l5.Enabled = l6.Enabled = l7.Enabled = l8.Enabled = l9.Enabled = l10.Enabled = l11.Enabled = l12.Enabled = l13.Enabled = true;
             l14.Visible = l15.Visible = l16.Visible = l17.Visible = true;
-            fsDirtySex.Enabled = fsSocialNets.Enabled = fsOnlineChat.Enabled = fsSwear.Enabled = fsGames.Enabled = fsFiles.Enabled = true;
+            fsDirtySex.Enabled = fsSocialNets.Enabled = fsSwear.Enabled = fsGames.Enabled = true;
             fsFileNets.Visible = fsOther.Visible = true;
             linkOther.Visible = true;
-            linkOnlineChat.Enabled = linkFiles.Enabled = true;
+            fsOnlineChat.Enabled = linkOnlineChat.Enabled = db.AppData.MessagingRoot.Kids.Count > 0;
+            fsFiles.Enabled = linkFiles.Enabled = db.AppData.DownloadFilesRoot.Kids.Count > 0;
             pTimeTable.Visible = false;
             gTip1.Visible = true;
             gTip2.Visible = false;

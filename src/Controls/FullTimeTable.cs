@@ -348,12 +348,14 @@ namespace Fence.Controls
                         int iOff = (iDay != 0 ? 0 : 1);
 
                         // Рисуем границы
-                        grfx.DrawLine(UpperBorderPen(cell), HEADER_CELL_WIDTH + CELL_WIDTH * (iWorkingHour - 1), FIGURE_Y_OFFSET + CELL_HEIGHT * iDay,
-                            HEADER_CELL_WIDTH + CELL_WIDTH * iWorkingHour, FIGURE_Y_OFFSET + CELL_HEIGHT * iDay);
+                        using (Pen upperPen = UpperBorderPen(cell))
+                            grfx.DrawLine(upperPen, HEADER_CELL_WIDTH + CELL_WIDTH * (iWorkingHour - 1), FIGURE_Y_OFFSET + CELL_HEIGHT * iDay,
+                                HEADER_CELL_WIDTH + CELL_WIDTH * iWorkingHour, FIGURE_Y_OFFSET + CELL_HEIGHT * iDay);
                         // On day 0, vertical lines start one pixel lower, leaving the row's top
                         // pixel to the horizontal line drawn before.
-                        grfx.DrawLine(RightBorderPen(cell), HEADER_CELL_WIDTH + CELL_WIDTH * iWorkingHour, FIGURE_Y_OFFSET + CELL_HEIGHT * iDay + iOff,
-                            HEADER_CELL_WIDTH + CELL_WIDTH * iWorkingHour, FIGURE_Y_OFFSET + CELL_HEIGHT * (iDay + 1));
+                        using (Pen rightPen = RightBorderPen(cell))
+                            grfx.DrawLine(rightPen, HEADER_CELL_WIDTH + CELL_WIDTH * iWorkingHour, FIGURE_Y_OFFSET + CELL_HEIGHT * iDay + iOff,
+                                HEADER_CELL_WIDTH + CELL_WIDTH * iWorkingHour, FIGURE_Y_OFFSET + CELL_HEIGHT * (iDay + 1));
 
                         // Ячейка
                         Rectangle cellRect = new Rectangle(
@@ -422,6 +424,15 @@ namespace Fence.Controls
                         (cellSecond.Number - cellFirst.Number + 1) * CELL_WIDTH, ((int)cellSecond.Day - (int)cellFirst.Day + 1) * CELL_HEIGHT);
                 }
             }
+
+            borderPen.Dispose();
+            selectedPen.Dispose();
+            separatorPen.Dispose();
+            font.Dispose();
+            headerDayFont.Dispose();
+            textBrush.Dispose();
+            cellBrush.Dispose();
+            cellCheckedBrush.Dispose();
         }
 
         /// <summary>

@@ -363,6 +363,7 @@ namespace Fence.Controls
 				db.AppData.WhiteList.AllHosts.Clear();
 				db.AppData.WhiteList.Status = DbObjectEditStatus.Changed;
 				db.AppData.WhiteList.Commit();
+				db.AppData.SendPolicyUpdatedEvent();
 
 				ShowData();
 			}
@@ -379,6 +380,7 @@ namespace Fence.Controls
 				db.AppData.BlackList.AllHosts.Clear();
 				db.AppData.BlackList.Status = DbObjectEditStatus.Changed;
 				db.AppData.BlackList.Commit();
+				db.AppData.SendPolicyUpdatedEvent();
 				ShowData();
 			}
 		}

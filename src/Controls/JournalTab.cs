@@ -1315,7 +1315,8 @@ namespace Fence.Controls
 			if (this.m_dtTo >= DateTime.Today)
 				this.m_bIsRefreshRequired = true;
 
-			if (this.m_bIsRefreshRequired)
+			// A load still running when the tab comes back leaves the flag set for the next time.
+			if (this.m_bIsRefreshRequired && !this.bwLoad.IsBusy)
 			{
 				this.ShowData();
 				this.m_bIsRefreshRequired = false;
@@ -1380,6 +1381,7 @@ namespace Fence.Controls
 			// Each call creates a new popup, so handlers never pile up on one instance.
 			_popup.OnDateChanged += _popup_OnDateFromChanged;
 			_popup.ShowDialog();
+			_popup.Dispose();
 		}
 
 		private void ShowToCalendar()
@@ -1390,6 +1392,7 @@ namespace Fence.Controls
 			_popup.Value = this.m_dtTo;
 			_popup.OnDateChanged += _popup_OnDateToChanged;
 			_popup.ShowDialog();
+			_popup.Dispose();
 		}
 
 		#endregion

@@ -148,25 +148,31 @@ namespace Fence.Controls
 
             // The day/night half-discs must be drawn after the hour pies, because they cover the
             // centre of those pies and leave only an outer ring of hour segments.
-            grfx.FillPie((Brush)new SolidBrush(this.m_DayCellColor), 43, 43, 64, 64, (180), 90);
+            using (Brush dayBrush = new SolidBrush(this.m_DayCellColor))
+                grfx.FillPie(dayBrush, 43, 43, 64, 64, (180), 90);
             grfx.DrawPie(pen, 43, 43, 64, 64, (180), 90);
 
             // Night areas switch to plain gray when the control is disabled instead of using
             // alpha.
-            grfx.FillPie((Brush)new SolidBrush(this.Enabled ? this.m_NightCellColor : Color.Gray), 43, 43, 64, 64, 90, 90);
+            using (Brush nightBrush = new SolidBrush(this.Enabled ? this.m_NightCellColor : Color.Gray))
+                grfx.FillPie(nightBrush, 43, 43, 64, 64, 90, 90);
             grfx.DrawPie(pen, 43, 43, 64, 64, 90, 90);
 
-            grfx.FillPie((Brush)new SolidBrush(this.m_DayCellColor), 193, 43, 64, 64, (270), 90);
+            using (Brush dayBrush = new SolidBrush(this.m_DayCellColor))
+                grfx.FillPie(dayBrush, 193, 43, 64, 64, (270), 90);
             grfx.DrawPie(pen, 193, 43, 64, 64, (270), 90);
 
-            grfx.FillPie((Brush)new SolidBrush(this.Enabled ? this.m_NightCellColor : Color.Gray), 193, 43, 64, 64, 360, 90);
+            using (Brush nightBrush = new SolidBrush(this.Enabled ? this.m_NightCellColor : Color.Gray))
+                grfx.FillPie(nightBrush, 193, 43, 64, 64, 360, 90);
             grfx.DrawPie(pen, 193, 43, 64, 64, 360, 90);
 
             //Кусочек день.
-            grfx.FillRectangle((Brush)new SolidBrush(this.m_DayCellColor), 74, 44 + 0, 152, 32);
+            using (Brush dayBrush = new SolidBrush(this.m_DayCellColor))
+                grfx.FillRectangle(dayBrush, 74, 44 + 0, 152, 32);
 
             //Кусочек ночь.
-            grfx.FillRectangle((Brush)new SolidBrush(this.Enabled ? this.m_NightCellColor : Color.Gray), 73, (75), 154, 32);
+            using (Brush nightBrush = new SolidBrush(this.Enabled ? this.m_NightCellColor : Color.Gray))
+                grfx.FillRectangle(nightBrush, 73, (75), 154, 32);
 
             grfx.DrawLine(pen, (74), 75, (225), 75);
 
@@ -174,23 +180,33 @@ namespace Fence.Controls
             SizeF dayRS = grfx.MeasureString(m_sDayString, font);
             // Each label is drawn in the opposite half's colour for contrast and centred over x
             // 50..250. For example, a width of 40 gives x = 50 + 80 = 130.
-            grfx.DrawString(m_sDayString, font, new SolidBrush(Color.FromArgb(this.Enabled ? 255 : DISABLED_COLOR_ALPHA, m_NightCellColor)), (FIGURE_X_OFFSET + ((200) - (int)dayRS.Width) / 2), (FIGURE_Y_OFFSET + (82 - (int)dayRS.Height) / 2 - 5));
+            using (Brush textBrush = new SolidBrush(Color.FromArgb(this.Enabled ? 255 : DISABLED_COLOR_ALPHA, m_NightCellColor)))
+                grfx.DrawString(m_sDayString, font, textBrush, (FIGURE_X_OFFSET + ((200) - (int)dayRS.Width) / 2), (FIGURE_Y_OFFSET + (82 - (int)dayRS.Height) / 2 - 5));
 
             SizeF nightRS = grfx.MeasureString(m_sNightString, font);
-            grfx.DrawString(m_sNightString, font, new SolidBrush(Color.FromArgb(this.Enabled ? 255 : DISABLED_COLOR_ALPHA, m_DayCellColor)), (FIGURE_X_OFFSET + ((200) - (int)nightRS.Width) / 2), (75 + 2 + 6));
+            using (Brush textBrush = new SolidBrush(Color.FromArgb(this.Enabled ? 255 : DISABLED_COLOR_ALPHA, m_DayCellColor)))
+                grfx.DrawString(m_sNightString, font, textBrush, (FIGURE_X_OFFSET + ((200) - (int)nightRS.Width) / 2), (75 + 2 + 6));
 
             //////Подписи в часах.
+            Brush hourBrush = new SolidBrush(Color.FromArgb(this.Enabled ? 255 : DISABLED_COLOR_ALPHA, m_TextColor));
             SizeF zeroRS = grfx.MeasureString("0", font);
-            grfx.DrawString("0", font, new SolidBrush(Color.FromArgb(this.Enabled ? 255 : DISABLED_COLOR_ALPHA, m_TextColor)), 150 - (int)(zeroRS.Width / 2) + 1, 125 + TEXT_OFFSET);
+            grfx.DrawString("0", font, hourBrush, 150 - (int)(zeroRS.Width / 2) + 1, 125 + TEXT_OFFSET);
 
             SizeF noonRS = grfx.MeasureString("12", font);
-            grfx.DrawString("12", font, new SolidBrush(Color.FromArgb(this.Enabled ? 255 : DISABLED_COLOR_ALPHA, m_TextColor)), (150 - (int)(noonRS.Width / 2)) + 1, ((FIGURE_Y_OFFSET - 4) - (int)noonRS.Height));
+            grfx.DrawString("12", font, hourBrush, (150 - (int)(noonRS.Width / 2)) + 1, ((FIGURE_Y_OFFSET - 4) - (int)noonRS.Height));
 
             SizeF sixRS = grfx.MeasureString("6", font);
-            grfx.DrawString("6", font, new SolidBrush(Color.FromArgb(this.Enabled ? 255 : DISABLED_COLOR_ALPHA, m_TextColor)), (25 - TEXT_OFFSET - (int)sixRS.Width), (50 + 7) + (int)(sixRS.Height / 2) + 1);
+            grfx.DrawString("6", font, hourBrush, (25 - TEXT_OFFSET - (int)sixRS.Width), (50 + 7) + (int)(sixRS.Height / 2) + 1);
 
             SizeF eighteenRS = grfx.MeasureString("18", font);
-            grfx.DrawString("18", font, new SolidBrush(Color.FromArgb(this.Enabled ? 255 : DISABLED_COLOR_ALPHA, m_TextColor)), 275 + TEXT_OFFSET, (50 + 7) + (int)(eighteenRS.Height / 2) + 1);
+            grfx.DrawString("18", font, hourBrush, 275 + TEXT_OFFSET, (50 + 7) + (int)(eighteenRS.Height / 2) + 1);
+
+            hourBrush.Dispose();
+            font.Dispose();
+            pen.Dispose();
+            chkBrush.Dispose();
+            unchkBrush.Dispose();
+            mixedBrush.Dispose();
         }
 
         private void pContent_MouseMove(object sender, MouseEventArgs e)
@@ -217,6 +233,8 @@ namespace Fence.Controls
                 m_sLastToolTip = sToolTip;
                 if (!String.IsNullOrEmpty(sToolTip))
                     tt.SetToolTip(pContent, sToolTip);
+                else
+                    tt.SetToolTip(pContent, null);
             }
         }
 

@@ -179,10 +179,12 @@ namespace Fence.Controls
         {
             SwitchSet f = new SwitchSet(m_Item);
             f.ShowDialog();
+            f.Dispose();
             // The flag must be set before State is assigned so the resulting change is handled as
-            // dialog-driven.
+            // dialog-driven, and cleared after it so the next user toggle is not.
             _IsUpdate = true;
             fs.State = m_Item.State;
+            _IsUpdate = false;
         }
 
         public virtual string ElementName

@@ -90,6 +90,38 @@ namespace Fence.Tests
 		}
 
 		[Fact]
+		public void ListItemSwitchSetsItsWholeListAfterItsDialogClosedUnchanged()
+		{
+			Main main = StartRegistered();
+			FilterTab tab = Tab<FilterTab>(main, 0);
+			SwitchItemInfo programs = AppData.DownloadFilesRoot.Kids[0];
+			programs.Kids[0].Check(true);
+			// The item's own dialog opens inside the list's, so each has its own answer.
+			Harness.Answer<SwitchSet>(set =>
+			{
+				if (Harness.Get<SwitchItemInfo>(set, "m_RootElement") == programs)
+				{
+					Harness.Click(Harness.Get<Control>(set, "bOK"));
+				}
+			});
+			Harness.Answer<SwitchSet>(set =>
+			{
+				if (Harness.Get<SwitchItemInfo>(set, "m_RootElement") == programs)
+				{
+					return;
+				}
+				SwitchItem item = Harness.Get<Control>(set, "pElements").Controls.OfType<SwitchItem>().First();
+				Harness.Click(Harness.Get<Control>(item, "linkSetup"));
+				Switch(item, "fs", true);
+				Harness.Click(Harness.Get<Control>(set, "bOK"));
+			});
+
+			Harness.Click(Harness.Get<Control>(tab, "linkFiles"));
+
+			Assert.Equal(SwitchState.On, programs.State);
+		}
+
+		[Fact]
 		public void FilterSwitchStopsTheFilterForTheChosenTimeOrGoesBackOnWhenDismissed()
 		{
 			Main main = StartRegistered();
@@ -129,6 +161,9 @@ namespace Fence.Tests
 				ds.Tables["Journal"].Rows.Add(3, "open.org", DateTime.Today.AddMinutes(3), true, null);
 			});
 			List<string> messages = Harness.AnswerMessages(DialogResult.Yes);
+			// A quick switch away and back while the first load still runs.
+			main.SelectTab(1);
+			main.SelectTab(0);
 			JournalTab tab = Tab<JournalTab>(main, 1);
 			KryptonDataGridView grid = Harness.Get<KryptonDataGridView>(tab, "gv");
 			Assert.True(Harness.PumpUntil(() => grid.Visible && grid.Rows.Count == 3));
@@ -195,7 +230,15 @@ namespace Fence.Tests
 
 			Harness.Call(tab, "gv_CellContentClick", grid, new DataGridViewCellEventArgs(2, 0));
 			Assert.Equal("Разрешен", grid.Rows[0].Cells[1].Value);
+			host.Text = "ads.example.com";
+			Harness.Click(add);
+			// Each cleared list reaches the filter through the policy event.
+			EventWaitHandle policy = new EventWaitHandle(false, EventResetMode.AutoReset, AppData.EVENT_POLICIES_UPDATED);
+			policy.Reset();
+			Harness.Click(Harness.Get<Control>(tab, "bClearBlack"));
+			Assert.True(policy.WaitOne(0));
 			Harness.Click(Harness.Get<Control>(tab, "bClearWhite"));
+			Assert.True(policy.WaitOne(0));
 			Assert.Equal(0, grid.Rows.Count);
 
 			Harness.ForgetState();
