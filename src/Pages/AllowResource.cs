@@ -99,6 +99,7 @@ namespace Fence.Pages
 			RestorePassword f = new RestorePassword();
 			f.TopMost = true;
 			f.ShowDialog();
+			f.Dispose();
 		}
 
 		/// <summary>
@@ -137,6 +138,7 @@ namespace Fence.Pages
 					// Unlock GUI
 					evtLocker.Set();
 				}
+				evtLocker.Close();
 			}
 			catch
 			{

@@ -208,7 +208,8 @@ namespace Fence.Pages
             this.Text = this.m_sCaption;
             // The text must be measured before the form is shown, so a Graphics is created from
             // the form here.
-            this.DrawMessage(base.CreateGraphics());
+            using (Graphics grfx = base.CreateGraphics())
+                this.DrawMessage(grfx);
             switch (this.m_Icon)
             {
                 case MessageFormIcon.Information:
@@ -241,7 +242,7 @@ namespace Fence.Pages
                 ButtonsSet[i].Top = 0;
                 ButtonsSet[i].Left = Left;
                 this.pButtons.Controls.Add(ButtonsSet[i]);
-                Left = Left + ButtonsSet[i].Width + BUTTONS_MARGIN + 2;
+                Left = Left + ButtonsSet[i].Width + BUTTONS_MARGIN;
             }
         }
 
@@ -307,8 +308,10 @@ namespace Fence.Pages
         public static DialogResult Show(string Message, string Caption, MessageFormIcon Icon, MessageFormButtons Buttons)
         {
             MessageForm form = new MessageForm(Message, Caption, Icon, Buttons);
-            // Each call builds and shows a new modal form.
-            return form.ShowDialog();
+            // Each call builds and shows a new modal form, disposed when it closes.
+            DialogResult result = form.ShowDialog();
+            form.Dispose();
+            return result;
         }
 
         public static DialogResult ShowUpdate(UpdateInfo update)
@@ -318,7 +321,9 @@ namespace Fence.Pages
             // The link becomes visible after the constructor has sized the form, so its height is
             // added on the next Paint.
             form.ll_more.Visible = true;
-            return form.ShowDialog();
+            DialogResult result = form.ShowDialog();
+            form.Dispose();
+            return result;
         }
 
         private void ll_more_LinkClicked(object sender, EventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -44,7 +45,15 @@ namespace Fence.Pages
         protected void BindFilterSettings()
         {
             // Clearing first keeps repeated calls from stacking a second copy of the rows under
-            // the first. The form calls this on every show as well as in the constructor.
+            // the first. The form calls this on every show as well as in the constructor. The old
+            // rows are disposed, and then the fonts they share.
+            List<Font> oldFonts = new List<Font>();
+            for (int i = pLabels.Controls.Count - 1; i >= 0; i--)
+            {
+                oldFonts.Add(((KryptonLabel)pLabels.Controls[i]).StateCommon.ShortText.Font);
+                pLabels.Controls[i].Dispose();
+            }
+            oldFonts.ForEach(f => f.Dispose());
             pLabels.Controls.Clear();
             Font fh = new Font("Tahoma", 12F);
             Font ft = new Font("Tahoma", 11F);
@@ -506,6 +515,7 @@ namespace Fence.Pages
         {
             RestorePassword f = new RestorePassword();
             f.ShowDialog();
+            f.Dispose();
         }
 
         /// <summary>

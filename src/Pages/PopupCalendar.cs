@@ -19,8 +19,8 @@ namespace Fence.Pages
 	public class PopupCalendar : Fence.Controls.PopupForm
 	{
         /// <summary>
-        /// Set by Value so the change event that assignment raises is not reported and does not
-        /// close the popup; the handler clears it on the first event it sees.
+        /// Set by Value while it assigns the date, so an event that assignment raises is not
+        /// reported and does not close the popup.
         /// </summary>
         private System.ComponentModel.IContainer components;
         private ComponentFactory.Krypton.Toolkit.KryptonPanel pContent;
@@ -45,7 +45,7 @@ namespace Fence.Pages
         {
             // MaxSelectionCount is 1, so SelectionStart is the single chosen date.
             get {return mc.SelectionStart;}
-            set {m_bIsUpdate = true; mc.SelectionStart = mc.SelectionEnd = value;}
+            set {m_bIsUpdate = true; mc.SelectionStart = mc.SelectionEnd = value; m_bIsUpdate = false;}
         }
 
 		public PopupCalendar()
@@ -112,7 +112,6 @@ namespace Fence.Pages
             this.mc.TitleBackColor = System.Drawing.Color.LightSkyBlue;
             this.mc.TitleForeColor = System.Drawing.Color.Black;
             this.mc.DateSelected += new System.Windows.Forms.DateRangeEventHandler(this.mc_DateChanged);
-            this.mc.DateChanged += new System.Windows.Forms.DateRangeEventHandler(this.mc_DateChanged);
             // 
             // beRight
             // 
@@ -189,7 +188,8 @@ namespace Fence.Pages
 		}
 
 		/// <summary>
-		/// Wired to both DateSelected and DateChanged, so one pick can raise it twice.
+		/// Wired to DateSelected alone: moving through months or days changes the date without
+		/// picking it, and a pick is reported once.
 		/// </summary>
 		private void mc_DateChanged(object sender, System.Windows.Forms.DateRangeEventArgs e)
 		{

@@ -64,14 +64,16 @@ namespace Fence.Pages
             {
                 EventWaitHandle handle = EventWaitHandle.OpenExisting(EVENT_OK);
                 handle.Set();
+                handle.Close();
+                DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {
                 MessageForm.Show(ex.Message, Properties.Resources.S200000, MessageFormIcon.Error);
             }
 
-            // EVENT_OK is set before Close, and Close then raises FormClosing, which also sets
-            // EVENT_CANCEL.
+            // EVENT_OK is set before Close. Close then raises FormClosing, which sets EVENT_CANCEL
+            // only when EVENT_OK was not set.
             Close();
         }
 
@@ -81,6 +83,7 @@ namespace Fence.Pages
             {
                 EventWaitHandle handle = EventWaitHandle.OpenExisting(EVENT_CANCEL);
                 handle.Set();
+                handle.Close();
             }
             catch (Exception ex)
             {
@@ -91,15 +94,18 @@ namespace Fence.Pages
         }
 
         /// <summary>
-        /// Signals cancel on every way of closing, so the uninstaller is always released. Errors
-        /// here are ignored.
+        /// Signals cancel on every way of closing but a right password, so the uninstaller is
+        /// always released. Errors here are ignored.
         /// </summary>
         private void RemovePassword_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (DialogResult == DialogResult.OK)
+                return;
             try
             {
                 EventWaitHandle handle = EventWaitHandle.OpenExisting(EVENT_CANCEL);
                 handle.Set();
+                handle.Close();
             }
             catch (Exception)
             {
@@ -111,6 +117,7 @@ namespace Fence.Pages
             RestorePassword frmRestorePassword = new RestorePassword();
             frmRestorePassword.TopMost = true;
             frmRestorePassword.ShowDialog();
+            frmRestorePassword.Dispose();
         }
     }
 }

@@ -80,6 +80,7 @@ namespace Fence.Pages
         {
             RestorePassword frm = new RestorePassword();
             frm.ShowDialog(); //напомним пароль
+            frm.Dispose();
 
         }
 

@@ -251,6 +251,9 @@ namespace Fence.Pages
 
         protected void DrawItems()
         {
+            // The previous page's items are disposed, not only removed.
+            for (int i = pElements.Controls.Count - 1; i >= 0; i--)
+                pElements.Controls[i].Dispose();
             pElements.Controls.Clear();
 
             int countItem = 0;

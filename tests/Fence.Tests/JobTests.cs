@@ -168,6 +168,23 @@ namespace Fence.Tests
 			KryptonDataGridView grid = Harness.Get<KryptonDataGridView>(tab, "gv");
 			Assert.True(Harness.PumpUntil(() => grid.Visible && grid.Rows.Count == 3));
 
+			// Moving through the calendar picks nothing; a click on a day picks it once.
+			List<DateTime> picks = new List<DateTime>();
+			DateTime clicked = DateTime.MinValue;
+			List<PopupCalendar> calendars = Harness.Answer<PopupCalendar>(popup =>
+			{
+				popup.OnDateChanged += (s, e) => picks.Add(e.Date);
+				MonthCalendar calendar = Harness.Get<MonthCalendar>(popup, "mc");
+				Harness.Call(calendar, "OnKeyDown", new KeyEventArgs(Keys.Up));
+				clicked = calendar.HitTest(40, 100).Time;
+				Harness.Call(calendar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 40, 100, 0));
+				Harness.Call(calendar, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 40, 100, 0));
+			});
+			Harness.Click(Harness.Get<Control>(tab, "bFrom"));
+			Assert.Single(calendars);
+			Assert.Equal(new[] { clicked }, picks);
+			Assert.Equal(clicked.ToString("d MMMM, yyyy"), Harness.Get<Control>(tab, "bFrom").Text);
+
 			int nBlocked = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "blocked.com").Index;
 			Harness.Call(tab, "gv_CellContentClick", grid, new DataGridViewCellEventArgs(3, nBlocked));
 			Assert.Equal(new[] { string.Format(Resources.S200601, "blocked.com") }, messages);
@@ -410,9 +427,8 @@ namespace Fence.Tests
 			Harness.Click(Harness.Get<Control>(form, "bOK"));
 
 			Assert.True(ok.WaitOne(0));
-			Assert.True(cancel.WaitOne(0));
+			Assert.False(cancel.WaitOne(0));
 			ok.Reset();
-			cancel.Reset();
 		}
 	}
 }
