@@ -148,31 +148,27 @@ namespace Fence.Controls
 
             // The day/night half-discs must be drawn after the hour pies, because they cover the
             // centre of those pies and leave only an outer ring of hour segments.
-            using (Brush dayBrush = new SolidBrush(this.m_DayCellColor))
-                grfx.FillPie(dayBrush, 43, 43, 64, 64, (180), 90);
-            grfx.DrawPie(pen, 43, 43, 64, 64, (180), 90);
-
+            Brush dayBrush = new SolidBrush(this.m_DayCellColor);
             // Night areas switch to plain gray when the control is disabled instead of using
             // alpha.
-            using (Brush nightBrush = new SolidBrush(this.Enabled ? this.m_NightCellColor : Color.Gray))
-                grfx.FillPie(nightBrush, 43, 43, 64, 64, 90, 90);
+            Brush nightBrush = new SolidBrush(this.Enabled ? this.m_NightCellColor : Color.Gray);
+            grfx.FillPie(dayBrush, 43, 43, 64, 64, (180), 90);
+            grfx.DrawPie(pen, 43, 43, 64, 64, (180), 90);
+
+            grfx.FillPie(nightBrush, 43, 43, 64, 64, 90, 90);
             grfx.DrawPie(pen, 43, 43, 64, 64, 90, 90);
 
-            using (Brush dayBrush = new SolidBrush(this.m_DayCellColor))
-                grfx.FillPie(dayBrush, 193, 43, 64, 64, (270), 90);
+            grfx.FillPie(dayBrush, 193, 43, 64, 64, (270), 90);
             grfx.DrawPie(pen, 193, 43, 64, 64, (270), 90);
 
-            using (Brush nightBrush = new SolidBrush(this.Enabled ? this.m_NightCellColor : Color.Gray))
-                grfx.FillPie(nightBrush, 193, 43, 64, 64, 360, 90);
+            grfx.FillPie(nightBrush, 193, 43, 64, 64, 360, 90);
             grfx.DrawPie(pen, 193, 43, 64, 64, 360, 90);
 
             //Кусочек день.
-            using (Brush dayBrush = new SolidBrush(this.m_DayCellColor))
-                grfx.FillRectangle(dayBrush, 74, 44 + 0, 152, 32);
+            grfx.FillRectangle(dayBrush, 74, 44 + 0, 152, 32);
 
             //Кусочек ночь.
-            using (Brush nightBrush = new SolidBrush(this.Enabled ? this.m_NightCellColor : Color.Gray))
-                grfx.FillRectangle(nightBrush, 73, (75), 154, 32);
+            grfx.FillRectangle(nightBrush, 73, (75), 154, 32);
 
             grfx.DrawLine(pen, (74), 75, (225), 75);
 
@@ -202,6 +198,8 @@ namespace Fence.Controls
             grfx.DrawString("18", font, hourBrush, 275 + TEXT_OFFSET, (50 + 7) + (int)(eighteenRS.Height / 2) + 1);
 
             hourBrush.Dispose();
+            dayBrush.Dispose();
+            nightBrush.Dispose();
             font.Dispose();
             pen.Dispose();
             chkBrush.Dispose();
