@@ -71,9 +71,9 @@ namespace Fence.Engine.Entities
 
 			// builds cells row from periods
 			// each cell will have hour duration
-			for (int iDay = 0; iDay < 24; iDay++)
+			for (int iHour = 0; iHour < 24; iHour++)
 			{
-				for (int iDay2 = 0; iDay2 < 7; iDay2++)
+				for (int iDay = 0; iDay < 7; iDay++)
 				{
 					bool current = true;
 
@@ -83,8 +83,8 @@ namespace Fence.Engine.Entities
 					for (int i = 0; i < m_AllPeriods.Count; i++)
 					{
 						if (
-							(int)m_AllPeriods[i].Day == iDay2 &&
-							m_AllPeriods[i].IsPeriodIncluded(iDay * CELL_DETAIL_TIME, (iDay * CELL_DETAIL_TIME) + CELL_DETAIL_TIME)
+							(int)m_AllPeriods[i].Day == iDay &&
+							m_AllPeriods[i].IsPeriodIncluded(iHour * CELL_DETAIL_TIME, (iHour * CELL_DETAIL_TIME) + CELL_DETAIL_TIME)
 							)
 						{
 							// A cell that overlaps any period of its day starts unselected, so
@@ -95,7 +95,7 @@ namespace Fence.Engine.Entities
 						}
 					}
 
-					m_AllCells.Add(new TimeTableCellInfo(iDay, current, CELL_DETAIL_TIME, (DayOfWeek)iDay2));
+					m_AllCells.Add(new TimeTableCellInfo(iHour, current, CELL_DETAIL_TIME, (DayOfWeek)iDay));
 				}
 			}
 		}
