@@ -28,10 +28,10 @@ namespace Fence.Engine.Entities
         /// <returns>Самые посещаемые хосты</returns>
         public DataTable GetMostVisited(JournalFilter Filter)
         {
-            DataTable m_Info = new DataTable();
-            m_Info.Columns.Add("Host", typeof(string));
-            m_Info.Columns.Add("CategoryNames", typeof(string));
-            m_Info.Columns.Add("Count", typeof(int));
+            DataTable info = new DataTable();
+            info.Columns.Add("Host", typeof(string));
+            info.Columns.Add("CategoryNames", typeof(string));
+            info.Columns.Add("Count", typeof(int));
 
             // Drops hour, minute and second so the range starts at that day's midnight; 14:30:15
             // becomes 00:00:00, milliseconds kept. MinValue means no lower bound and is left as
@@ -53,22 +53,22 @@ namespace Fence.Engine.Entities
                 // Apostrophes are doubled so a host containing one does not break the Select
                 // expression. Each record scans the table, so cost grows with records times
                 // distinct hosts.
-                DataRow[] rows = m_Info.Select(String.Format("Host = '{0}'", row["Host"].ToString().Replace("'", "''")));
+                DataRow[] rows = info.Select(String.Format("Host = '{0}'", row["Host"].ToString().Replace("'", "''")));
                 if (rows.Length > 0)
                     rows[0]["Count"] = (int)rows[0]["Count"] + 1;
                 else
                 {
-                    DataRow m_InfoRow = m_Info.NewRow();
-                    m_InfoRow["Host"] = row["Host"];
+                    DataRow infoRow = info.NewRow();
+                    infoRow["Host"] = row["Host"];
                     // The categories of the first record seen for a host are kept; later records
                     // only add to the count.
-                    m_InfoRow["CategoryNames"] = row["CategoryNames"];
-                    m_InfoRow["Count"] = 1;
-                    m_Info.Rows.Add(m_InfoRow);
+                    infoRow["CategoryNames"] = row["CategoryNames"];
+                    infoRow["Count"] = 1;
+                    info.Rows.Add(infoRow);
                 }
             }
             // Rows are in order of first appearance, not sorted by count.
-            return m_Info;
+            return info;
         }
 
         /// <summary>
@@ -78,14 +78,14 @@ namespace Fence.Engine.Entities
         /// <returns>Записи журнала</returns>
         public DataTable GetRecords(JournalFilter Filter)
         {
-            DataTable m_Info = new DataTable();
-            m_Info.Columns.Add("Id", typeof(int));
-            m_Info.Columns.Add("Host", typeof(string));
-            m_Info.Columns.Add("RequestTime", typeof(DateTime));
-            m_Info.Columns.Add("Accessed", typeof(bool));
-            m_Info.Columns.Add("Categorized", typeof(bool));
-            m_Info.Columns.Add("Categories", typeof(int[]));
-            m_Info.Columns.Add("CategoryNames", typeof(string));
+            DataTable info = new DataTable();
+            info.Columns.Add("Id", typeof(int));
+            info.Columns.Add("Host", typeof(string));
+            info.Columns.Add("RequestTime", typeof(DateTime));
+            info.Columns.Add("Accessed", typeof(bool));
+            info.Columns.Add("Categorized", typeof(bool));
+            info.Columns.Add("Categories", typeof(int[]));
+            info.Columns.Add("CategoryNames", typeof(string));
             
             if (Filter.BeginDate != System.DateTime.MinValue) Filter.BeginDate = Filter.BeginDate.Subtract(new TimeSpan(Filter.BeginDate.Hour, Filter.BeginDate.Minute, Filter.BeginDate.Second));
             if (Filter.EndDate != System.DateTime.MinValue) { 
@@ -96,13 +96,13 @@ namespace Fence.Engine.Entities
             m_Records = db_filter.GetJournal(Filter.BeginDate, Filter.EndDate);
             foreach (DataRow row in m_Records.Rows)
             {
-                DataRow m_InfoRow = m_Info.NewRow();
+                DataRow infoRow = info.NewRow();
                 // Copying the whole ItemArray relies on the journal table having these seven
                 // columns in the same order and types.
-                m_InfoRow.ItemArray = row.ItemArray;
-                m_Info.Rows.Add(m_InfoRow);
+                infoRow.ItemArray = row.ItemArray;
+                info.Rows.Add(infoRow);
             }
-            return m_Info;
+            return info;
         }
     }
 }
