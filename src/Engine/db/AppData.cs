@@ -362,8 +362,8 @@ namespace Fence.Engine.db
 				_Items.Add(new ControlQuestionInfo(101002, Properties.Resources.S101002));
 				_Items.Add(new ControlQuestionInfo(101003, Properties.Resources.S101003));
 				_Items.Add(new ControlQuestionInfo(101004, Properties.Resources.S101004));
-				// -1 is the id of the last item in the list, after the four numbered questions.
-				_Items.Add(new ControlQuestionInfo(-1, Properties.Resources.S101000));
+				// The custom question comes last, after the four numbered questions.
+				_Items.Add(new ControlQuestionInfo(ControlQuestionInfo.CUSTOM_QUESTION_ID, Properties.Resources.S101000));
 				return _Items.ToArray();
 			}
 		}
@@ -628,13 +628,12 @@ namespace Fence.Engine.db
 			}
 			set
 			{
-				bool bNewValue = value;
 				// The getter loads the cache first when it is still null.
-				if (WannaGift != bNewValue)
+				if (WannaGift != value)
 				{
 					m_bWannaGiftOptionChanged = true;
 				}
-				m_bWannaGift = bNewValue;
+				m_bWannaGift = value;
 			}
 		}
 		public static bool WannaGiftOptionChanged
