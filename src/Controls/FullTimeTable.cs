@@ -485,7 +485,7 @@ namespace Fence.Controls
             if (m_SelectedTableCells.Count <= 1)
             {
                 // Ищем выбраную область
-                Pair area = RecongnizeArea(e.Location);
+                Pair area = RecognizeArea(e.Location);
 
                 // The enclosing check skips toggling when a drag left more than one cell selected,
                 // because MouseClick also fires after the MouseUp that opened the menu. One cell
@@ -759,7 +759,7 @@ namespace Fence.Controls
         /// </summary>
         /// <param name="pt">Точка</param>
         /// <returns>Область(Номер дня, номер ячейки[-1 - заголовок])</returns>
-        protected virtual Pair RecongnizeArea(Point pt)
+        protected virtual Pair RecognizeArea(Point pt)
         {
             // This returns the key (day, hour), with hour -1 for a day header. The first matching
             // entry wins, and null means the point is off the grid.
@@ -959,7 +959,7 @@ namespace Fence.Controls
             }
             else
             {
-                Pair area = RecongnizeArea(e.Location);
+                Pair area = RecognizeArea(e.Location);
 
                 // Outside every area, the tooltip keeps its last text.
                 if (area == null)

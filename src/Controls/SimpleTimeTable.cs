@@ -19,7 +19,7 @@ namespace Fence.Controls
         protected const int DISABLED_COLOR_ALPHA = 48;
 
         /// <summary>
-        /// Negative keys cannot clash with hours 0..23, and int.MinValue from RecongnizeArea means
+        /// Negative keys cannot clash with hours 0..23, and int.MinValue from RecognizeArea means
         /// no region was hit.
         /// </summary>
         protected const int REGION_DAY = -1;
@@ -53,10 +53,10 @@ namespace Fence.Controls
             //Инициализация ячеек
             m_Cells = new Dictionary<int, Point[]>();
 
-            // Keys -2 and -1 are REGION_NIGHT and REGION_DAY, the two centre halves; keys 0..23
-            // are the hour segments.
-            m_Cells.Add(-2, new[] { new Point(44, 69), new Point(256, 69), new Point(248, 89), new Point(229, 99), new Point(70, 99), new Point(51, 88) });
-            m_Cells.Add(-1, new[] { new Point(44, 67), new Point(53, 46), new Point(71, 38), new Point(228, 37), new Point(248, 47), new Point(256, 67) });
+            // REGION_NIGHT and REGION_DAY are the two centre halves; keys 0..23 are the hour
+            // segments.
+            m_Cells.Add(REGION_NIGHT, new[] { new Point(44, 69), new Point(256, 69), new Point(248, 89), new Point(229, 99), new Point(70, 99), new Point(51, 88) });
+            m_Cells.Add(REGION_DAY, new[] { new Point(44, 67), new Point(53, 46), new Point(71, 38), new Point(228, 37), new Point(248, 47), new Point(256, 67) });
 
             m_Cells.Add(0, new[] { new Point(126, 117), new Point(126, 101), new Point(149, 101), new Point(149, 117) });
             m_Cells.Add(1, new[] { new Point(100, 117), new Point(101, 101), new Point(124, 101), new Point(124, 117) });
@@ -209,17 +209,17 @@ namespace Fence.Controls
 
         private void pContent_MouseMove(object sender, MouseEventArgs e)
         {
-            var foo = RecongnizeArea(e.Location);
+            var nArea = RecognizeArea(e.Location);
             var sToolTip = string.Empty;
-            if (foo != int.MinValue)
+            if (nArea != int.MinValue)
             {
                 // Hour 23 is excluded here because its end wraps to 00:00. The Day and Night texts
                 // match the hour ranges toggled on click.
-                if (foo >= (0) && foo < (23))
-                    sToolTip = string.Format("с {0}:00 до {1}:00", foo, foo + 1);
-                else if (foo == (23))
+                if (nArea >= 0 && nArea < 23)
+                    sToolTip = string.Format("с {0}:00 до {1}:00", nArea, nArea + 1);
+                else if (nArea == 23)
                     sToolTip = "с 23:00 до 00:00";
-                else if (foo == REGION_DAY)
+                else if (nArea == REGION_DAY)
                     sToolTip = "с 6:00 до 18:00";
                 else
                     sToolTip = "с 18:00 до 6:00";
@@ -242,31 +242,31 @@ namespace Fence.Controls
         /// </summary>
         private void pContent_MouseClick(object sender, MouseEventArgs e)
         {
-            var foo = RecongnizeArea(e.Location);
-            if (foo == int.MinValue)
+            var nArea = RecognizeArea(e.Location);
+            if (nArea == int.MinValue)
                 return;
 
             // Cleared per click so the event carries only the cells changed by this click.
             m_ChangedTableCells.Clear();
             //Если обычная ячейка.
-            if (foo >= (0) && foo <= (23))
+            if (nArea >= 0 && nArea <= 23)
             {
                 for (var i = 0; i < m_TableCells.Count; i++)
                 {
-                    if (m_TableCells[i].Number == foo)
+                    if (m_TableCells[i].Number == nArea)
                     {
                         // A mixed or on cell goes off, and an off cell goes on.
                         if (m_TableCells[i].Selected == null)
-                            CheckCell(foo, false, false);
+                            CheckCell(nArea, false, false);
                         else if (m_TableCells[i].Selected == true)
-                            CheckCell(foo, false, false);
+                            CheckCell(nArea, false, false);
                         else
-                            CheckCell(foo, true, false);
+                            CheckCell(nArea, true, false);
                     }
                 }
             }
             //Если ячейка "День".
-            else if (foo == (REGION_DAY))
+            else if (nArea == REGION_DAY)
             {
                 // Day toggles as a group: if hours 6..17 are all on, all go off; otherwise,
                 // including when any is mixed or off, all go on.
@@ -379,7 +379,7 @@ namespace Fence.Controls
         /// <summary>
         /// The first polygon containing the point wins; int.MinValue means no region was hit.
         /// </summary>
-        protected virtual int RecongnizeArea(Point pt)
+        protected virtual int RecognizeArea(Point pt)
         {
             foreach (var cell in m_Cells)
                 if (IsPointInQuadrangle(cell.Value, pt))
