@@ -1177,38 +1177,38 @@ namespace Fence.Controls
 				{
 					// The columns go into the grid before their link colours are set: Mono's
 					// DataGridViewLinkColumn needs its grid for those.
-					DataGridViewLinkColumn Column2 = new DataGridViewLinkColumn();
-					KryptonDataGridViewTextBoxColumn Column0 = new KryptonDataGridViewTextBoxColumn();
-					KryptonDataGridViewTextBoxColumn Column1 = new ComponentFactory.Krypton.Toolkit.KryptonDataGridViewTextBoxColumn();
-					DataGridViewLinkColumn Column3 = new DataGridViewLinkColumn();
-					KryptonDataGridViewTextBoxColumn Column4 = new KryptonDataGridViewTextBoxColumn();
-					this.gv.Columns.AddRange(Column2, Column0, Column1, Column3, Column4);
-                    Column2.HeaderText = "Адрес страницы";
-					Column2.Width = 300;
-					Column2.ValueType = typeof(string);
-					Column2.TrackVisitedState = false;
-					Column2.LinkColor = Color.RoyalBlue;
-					Column2.SortMode = DataGridViewColumnSortMode.Automatic;
+					DataGridViewLinkColumn colHost = new DataGridViewLinkColumn();
+					KryptonDataGridViewTextBoxColumn colTime = new KryptonDataGridViewTextBoxColumn();
+					KryptonDataGridViewTextBoxColumn colAccess = new ComponentFactory.Krypton.Toolkit.KryptonDataGridViewTextBoxColumn();
+					DataGridViewLinkColumn colAction = new DataGridViewLinkColumn();
+					KryptonDataGridViewTextBoxColumn colCategories = new KryptonDataGridViewTextBoxColumn();
+					this.gv.Columns.AddRange(colHost, colTime, colAccess, colAction, colCategories);
+                    colHost.HeaderText = "Адрес страницы";
+					colHost.Width = 300;
+					colHost.ValueType = typeof(string);
+					colHost.TrackVisitedState = false;
+					colHost.LinkColor = Color.RoyalBlue;
+					colHost.SortMode = DataGridViewColumnSortMode.Automatic;
 
-                    Column0.HeaderText = "Время посещения";
-					Column0.Width = 190;
-					Column0.ValueType = typeof(DateTime);
+                    colTime.HeaderText = "Время посещения";
+					colTime.Width = 190;
+					colTime.ValueType = typeof(DateTime);
 
-                    Column1.HeaderText = "Доступ";
-					Column1.Width = 100;
-					Column1.ValueType = typeof(string);
-					Column1.SortMode = DataGridViewColumnSortMode.NotSortable;
+                    colAccess.HeaderText = "Доступ";
+					colAccess.Width = 100;
+					colAccess.ValueType = typeof(string);
+					colAccess.SortMode = DataGridViewColumnSortMode.NotSortable;
 
-                    Column3.HeaderText = "Действие";
-					Column3.Width = 100;
-					Column3.ValueType = typeof(string);
-					Column3.VisitedLinkColor = Color.Silver;
-					Column3.SortMode = DataGridViewColumnSortMode.NotSortable;
+                    colAction.HeaderText = "Действие";
+					colAction.Width = 100;
+					colAction.ValueType = typeof(string);
+					colAction.VisitedLinkColor = Color.Silver;
+					colAction.SortMode = DataGridViewColumnSortMode.NotSortable;
 
-                    Column4.HeaderText = "Категории";
-					Column4.Width = 280;
-					Column4.ValueType = typeof(string);
-					Column4.SortMode = DataGridViewColumnSortMode.NotSortable;
+                    colCategories.HeaderText = "Категории";
+					colCategories.Width = 280;
+					colCategories.ValueType = typeof(string);
+					colCategories.SortMode = DataGridViewColumnSortMode.NotSortable;
 					
 					JournalFilter j = GetFilter();
 					
@@ -1264,25 +1264,25 @@ namespace Fence.Controls
 				{
 					// The columns go into the grid before their link colours are set: Mono's
 					// DataGridViewLinkColumn needs its grid for those.
-					DataGridViewLinkColumn Column0 = new DataGridViewLinkColumn();
-					KryptonDataGridViewTextBoxColumn Column1 = new ComponentFactory.Krypton.Toolkit.KryptonDataGridViewTextBoxColumn();
-					KryptonDataGridViewTextBoxColumn Column2 = new KryptonDataGridViewTextBoxColumn();
-					this.gv.Columns.AddRange(Column0, Column1, Column2);
-                    Column0.HeaderText = "Адрес страницы";
-					Column0.Width = 466;
-					Column0.ValueType = typeof(string);
-					Column0.TrackVisitedState = false;
-					Column0.LinkColor = Color.RoyalBlue;
-					Column0.SortMode = DataGridViewColumnSortMode.Automatic;
+					DataGridViewLinkColumn colHost = new DataGridViewLinkColumn();
+					KryptonDataGridViewTextBoxColumn colCount = new ComponentFactory.Krypton.Toolkit.KryptonDataGridViewTextBoxColumn();
+					KryptonDataGridViewTextBoxColumn colCategories = new KryptonDataGridViewTextBoxColumn();
+					this.gv.Columns.AddRange(colHost, colCount, colCategories);
+                    colHost.HeaderText = "Адрес страницы";
+					colHost.Width = 466;
+					colHost.ValueType = typeof(string);
+					colHost.TrackVisitedState = false;
+					colHost.LinkColor = Color.RoyalBlue;
+					colHost.SortMode = DataGridViewColumnSortMode.Automatic;
 
-                    Column1.HeaderText = "Обращений";
-					Column1.Width = 140;
-					Column1.ValueType = typeof(int);
+                    colCount.HeaderText = "Обращений";
+					colCount.Width = 140;
+					colCount.ValueType = typeof(int);
 
-                    Column2.HeaderText = "Категории";
-					Column2.Width = 360;
-					Column2.ValueType = typeof(string);
-					Column2.SortMode = DataGridViewColumnSortMode.NotSortable;
+                    colCategories.HeaderText = "Категории";
+					colCategories.Width = 360;
+					colCategories.ValueType = typeof(string);
+					colCategories.SortMode = DataGridViewColumnSortMode.NotSortable;
 
 					JournalFilter j = GetFilter();
 					
