@@ -49,14 +49,14 @@ namespace Fence.Controls
 
         private void pbHelp_Click(object sender, EventArgs e)
         {
-            if (!File.Exists(App.AppPath + "help.chm"))
+            if (!File.Exists(App.AppPath + App.HELP_FILENAME))
             {
                 MessageForm.Show(Properties.Resources.S200300, Properties.Resources.S200000, MessageFormIcon.Error, MessageFormButtons.OK);
                 return;
             }
 
             Process prc = new Process();
-            prc.StartInfo.FileName = App.AppPath + "help.chm";
+            prc.StartInfo.FileName = App.AppPath + App.HELP_FILENAME;
             prc.Start();
         }
 

@@ -966,14 +966,14 @@ namespace Fence.Controls
 		private void pbHelp_Click(object sender, EventArgs e)
 		{
 			// AppPath is joined to the file name directly, so it must end with a path separator.
-			if (!File.Exists(Engine.App.AppPath + "help.chm"))
+			if (!File.Exists(Engine.App.AppPath + Engine.App.HELP_FILENAME))
 			{
 				MessageForm.Show(Properties.Resources.S200300, Properties.Resources.S200000, MessageFormIcon.Error, MessageFormButtons.OK);
 			}
 			else
 			{
 				Process proc = new Process();
-				proc.StartInfo.FileName = Engine.App.AppPath + "help.chm";
+				proc.StartInfo.FileName = Engine.App.AppPath + Engine.App.HELP_FILENAME;
 				proc.Start();
 			}
 		}
