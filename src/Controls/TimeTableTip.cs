@@ -79,17 +79,17 @@ namespace Fence.Controls
                     {
                         // In simple mode every day holds the same periods, so only Sunday's
                         // entries are listed and counted; other days are skipped.
-                        foreach (TimeTablePeriodInfo day in Periods)
+                        foreach (TimeTablePeriodInfo period in Periods)
                         {
-                            if (day.Day == DayOfWeek.Sunday)
+                            if (period.Day == DayOfWeek.Sunday)
                             {
                                 // Integer division drops minutes (5400 s shows as 1), and an end
                                 // of 24 shows as 0, so 79200 to 86400 reads "с 22:00 до 0:00".
                                 m_sFulltip = string.Format("{0}{1} с {2}:00 до {3}:00",
                                     m_sFulltip,
                                     nrows > 0 ? "," : String.Empty,
-                                    day.StartSecond / 60 / 60,
-                                    day.EndSecond / 60 / 60 == 24 ? 0 : day.EndSecond / 60 / 60
+                                    period.StartSecond / 60 / 60,
+                                    period.EndSecond / 60 / 60 == 24 ? 0 : period.EndSecond / 60 / 60
                                     );
 
                                 // With the limit at 2, rows 0 and 1 are copied, row 2 adds "..."
