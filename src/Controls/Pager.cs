@@ -16,15 +16,15 @@ namespace Fence.Controls
         /// <summary>
         /// По умолчанию страница
         /// </summary>
-        protected const Int32 DEFAULT_PAGE_NUMBER = 0x1;
+        protected const Int32 DEFAULT_PAGE_NUMBER = 1;
         /// <summary>
         /// по умолчанию количество элементов на странице
         /// </summary>
-        protected const Int32 DEFAULT_PAGE_ITEMS = 0x5;
+        protected const Int32 DEFAULT_PAGE_ITEMS = 5;
         /// <summary>
         /// по умолчанию всего количество элементов
         /// </summary>
-        protected const Int32 DEFAULT_ITEMS_COUNT = 0x1;
+        protected const Int32 DEFAULT_ITEMS_COUNT = 1;
 
         /// <summary>
         /// Обязательная переменная конструктора.
@@ -471,7 +471,7 @@ namespace Fence.Controls
                 // Values outside 1 to 10 fall back to page 1 rather than to the nearest edge,
                 // because there are only ten buttons. The number is not checked against the pages
                 // that actually exist.
-                if (value < 0x1 || value > 0xa)
+                if (value < 1 || value > 10)
                     m_nPageNumber = DEFAULT_PAGE_NUMBER;
                 else
                     m_nPageNumber = value;
@@ -492,7 +492,7 @@ namespace Fence.Controls
             {
                 // Zero or negative input falls back to the default of 5 items per page, which also
                 // keeps the page arithmetic below free of a zero size.
-                if (value <= 0x0)
+                if (value <= 0)
                     m_nPageItems = DEFAULT_PAGE_ITEMS;
                 else
                     m_nPageItems = value;
@@ -513,7 +513,7 @@ namespace Fence.Controls
             {
                 // Zero or negative input becomes 1 item, which always fits on one page, so the
                 // pager hides.
-                if (value <= 0x0)
+                if (value <= 0)
                     m_nItemsCount = DEFAULT_ITEMS_COUNT;
                 else
                     m_nItemsCount = value;
