@@ -196,28 +196,28 @@ namespace Fence.Controls
 				case 0:
 					// The host is read from the row Tag, not from the cell, so the lookup still
 					// works after the grid is sorted.
-					string h = (string)gv.Rows[e.RowIndex].Tag;
-					System.Diagnostics.Process.Start("http://" + h);
+					string sOpenHost = (string)gv.Rows[e.RowIndex].Tag;
+					System.Diagnostics.Process.Start("http://" + sOpenHost);
 					break;
 				// Ссылка "Разрешить/Запретить" хост
 				case 2:
-					string hh = (string)gv.Rows[e.RowIndex].Tag;
+					string sToggleHost = (string)gv.Rows[e.RowIndex].Tag;
 					// A host is treated as being in only one list. If it is not blocked, it is
 					// assumed to be allowed and is moved to the blocked list. Both the AppData
 					// lists and db_filter are updated before the policy event is sent.
-					if (db.AppData.BlackList.HostExist(hh))
+					if (db.AppData.BlackList.HostExist(sToggleHost))
 					{
-						db.AppData.BlackList.RemoveHost( hh );
-						db.AppData.WhiteList.AddHost( hh );
-						db.db_filter.RemoveBlackHost( hh );
-						db.db_filter.AddWhiteHost( hh );
+						db.AppData.BlackList.RemoveHost( sToggleHost );
+						db.AppData.WhiteList.AddHost( sToggleHost );
+						db.db_filter.RemoveBlackHost( sToggleHost );
+						db.db_filter.AddWhiteHost( sToggleHost );
 					}
 					else
 					{
-						db.AppData.WhiteList.RemoveHost( hh );
-						db.AppData.BlackList.AddHost( hh );
-						db.db_filter.RemoveWhiteHost( hh );
-						db.db_filter.AddBlackHost( hh );
+						db.AppData.WhiteList.RemoveHost( sToggleHost );
+						db.AppData.BlackList.AddHost( sToggleHost );
+						db.db_filter.RemoveWhiteHost( sToggleHost );
+						db.db_filter.AddBlackHost( sToggleHost );
 					}
 					db.AppData.SendPolicyUpdatedEvent();
 
@@ -225,16 +225,16 @@ namespace Fence.Controls
 					break;
 				// Ссылка "Удалить" хост
 				case 3:
-					string h3 = (string)gv.Rows[e.RowIndex].Tag;
-					if (db.AppData.BlackList.HostExist(h3))
+					string sDeleteHost = (string)gv.Rows[e.RowIndex].Tag;
+					if (db.AppData.BlackList.HostExist(sDeleteHost))
 					{
-						db.AppData.BlackList.RemoveHost( h3 );
-						db.db_filter.RemoveBlackHost( h3 );
+						db.AppData.BlackList.RemoveHost( sDeleteHost );
+						db.db_filter.RemoveBlackHost( sDeleteHost );
 					}
 					else
 					{
-						db.AppData.WhiteList.RemoveHost( h3 );
-						db.db_filter.RemoveWhiteHost( h3 );
+						db.AppData.WhiteList.RemoveHost( sDeleteHost );
+						db.db_filter.RemoveWhiteHost( sDeleteHost );
 					}
 					db.AppData.SendPolicyUpdatedEvent();
 					ShowData();
