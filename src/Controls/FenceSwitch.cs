@@ -8,8 +8,7 @@ namespace Fence.Controls
   public partial class FenceSwitch : UserControl
   {
     /// <summary>
-    /// Not used in the code shown here; the initial width is taken from the designer buttons in the
-    /// constructor.
+    /// Not used; the initial width is taken from the designer buttons in the constructor.
     /// </summary>
     protected const int DEFAULT_BUTTONS_WIDTH = 65;
 
