@@ -39,63 +39,63 @@ namespace Fence.Pages
         protected override void ButtonCloseClick()
         {
             // The title-bar close shares the Cancel path.
-            this.bCancel_Click((object) this, EventArgs.Empty);
+            this.bCancel_Click(this, EventArgs.Empty);
         }
 
         private void bApply_Click(object sender, EventArgs e)
         {
             // Collects failures so that every field is checked and marked in one click before
             // returning.
-            bool flag = false;
+            bool bIsError = false;
             // Clears the icons and labels from the previous click so stale messages do not linger.
             this.ep.Clear();
-            this.ep.SetIconPadding((Control) this.tOldPassword, 3);
-            this.ep.SetIconPadding((Control) this.tNewPassword, 3);
-            this.ep.SetIconPadding((Control) this.tNewPasswordConfirm, 3);
+            this.ep.SetIconPadding(this.tOldPassword, 3);
+            this.ep.SetIconPadding(this.tNewPassword, 3);
+            this.ep.SetIconPadding(this.tNewPasswordConfirm, 3);
             this.lWrongOldPassword.Text = string.Empty;
             this.lWrongNewPassword.Text = string.Empty;
             this.lWrongNewConfirmPassword.Text = string.Empty;
             if (string.IsNullOrEmpty(this.tOldPassword.Text))
             {
                 this.lWrongOldPassword.Text = Resources.S100000;
-                this.ep.SetError((Control) this.tOldPassword, Resources.S100000);
-                flag = true;
+                this.ep.SetError(this.tOldPassword, Resources.S100000);
+                bIsError = true;
             }
             else if (!Fence.Engine.db.AppData.IsPasswordRight(this.tOldPassword.Text))
             {
                 this.lWrongOldPassword.Text = Resources.S100001;
-                this.ep.SetError((Control) this.tOldPassword, Resources.S100001);
-                flag = true;
+                this.ep.SetError(this.tOldPassword, Resources.S100001);
+                bIsError = true;
             }
             // New-password rules run in order, so the confirm field is judged only once the new
             // password passes. Length is 6 to 16 with MaxLength 16, so "abc12" (5) is rejected.
             if (string.IsNullOrEmpty(this.tNewPassword.Text))
             {
                 this.lWrongNewPassword.Text = Resources.S100002;
-                this.ep.SetError((Control) this.tNewPassword, Resources.S100002);
-                flag = true;
+                this.ep.SetError(this.tNewPassword, Resources.S100002);
+                bIsError = true;
             }
             else if (this.tNewPassword.Text.Length < 6)
             {
                 this.lWrongNewPassword.Text = Resources.S100005;
-                this.ep.SetError((Control) this.tNewPassword, Resources.S100005);
-                flag = true;
+                this.ep.SetError(this.tNewPassword, Resources.S100005);
+                bIsError = true;
             }
             else if (string.IsNullOrEmpty(this.tNewPasswordConfirm.Text))
             {
                 this.lWrongNewConfirmPassword.Text = Resources.S100003;
-                this.ep.SetError((Control) this.tNewPasswordConfirm, Resources.S100003);
-                flag = true;
+                this.ep.SetError(this.tNewPasswordConfirm, Resources.S100003);
+                bIsError = true;
             }
             else if (this.tNewPassword.Text != this.tNewPasswordConfirm.Text)
             {
                 this.lWrongNewConfirmPassword.Text = Resources.S100004;
                 // A mismatch marks both boxes because either one may hold the typo.
-                this.ep.SetError((Control) this.tNewPassword, Resources.S100004);
-                this.ep.SetError((Control) this.tNewPasswordConfirm, Resources.S100004);
-                flag = true;
+                this.ep.SetError(this.tNewPassword, Resources.S100004);
+                this.ep.SetError(this.tNewPasswordConfirm, Resources.S100004);
+                bIsError = true;
             }
-            if (flag)
+            if (bIsError)
                 return;
             this.Cursor = Cursors.WaitCursor;
             // The old password is checked only locally above, so the server can still answer
@@ -151,7 +151,7 @@ namespace Fence.Pages
 
         private void InitializeComponent()
         {
-            this.components = (IContainer)new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             this.pContent = new KryptonPanel();
             this.lWrongNewConfirmPassword = new KryptonLabel();
             this.lWrongNewPassword = new KryptonLabel();
@@ -173,19 +173,19 @@ namespace Fence.Pages
             this.SuspendLayout();
             this.tStart.Enabled = true;
             this.pContent.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.pContent.Controls.Add((Control)this.lWrongNewConfirmPassword);
-            this.pContent.Controls.Add((Control)this.lWrongNewPassword);
-            this.pContent.Controls.Add((Control)this.lWrongOldPassword);
-            this.pContent.Controls.Add((Control)this.tNewPasswordConfirm);
-            this.pContent.Controls.Add((Control)this.cbShowPassword);
-            this.pContent.Controls.Add((Control)this.tNewPassword);
-            this.pContent.Controls.Add((Control)this.tOldPassword);
-            this.pContent.Controls.Add((Control)this.l3);
-            this.pContent.Controls.Add((Control)this.l2);
-            this.pContent.Controls.Add((Control)this.bApply);
-            this.pContent.Controls.Add((Control)this.bCancel);
-            this.pContent.Controls.Add((Control)this.l1);
-            this.pContent.Controls.Add((Control)this.l0);
+            this.pContent.Controls.Add(this.lWrongNewConfirmPassword);
+            this.pContent.Controls.Add(this.lWrongNewPassword);
+            this.pContent.Controls.Add(this.lWrongOldPassword);
+            this.pContent.Controls.Add(this.tNewPasswordConfirm);
+            this.pContent.Controls.Add(this.cbShowPassword);
+            this.pContent.Controls.Add(this.tNewPassword);
+            this.pContent.Controls.Add(this.tOldPassword);
+            this.pContent.Controls.Add(this.l3);
+            this.pContent.Controls.Add(this.l2);
+            this.pContent.Controls.Add(this.bApply);
+            this.pContent.Controls.Add(this.bCancel);
+            this.pContent.Controls.Add(this.l1);
+            this.pContent.Controls.Add(this.l0);
             this.pContent.Location = new Point(1, 1);
             this.pContent.Name = "pContent";
             this.pContent.Size = new Size(390, 274);
@@ -200,7 +200,7 @@ namespace Fence.Pages
             this.lWrongNewConfirmPassword.StateCommon.ShortText.Font = new Font("Tahoma", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.lWrongNewConfirmPassword.TabIndex = 0;
             this.lWrongNewConfirmPassword.Values.ExtraText = Resources.S100207;
-            this.lWrongNewConfirmPassword.Values.Image = (Image)null;
+            this.lWrongNewConfirmPassword.Values.Image = null;
             this.lWrongNewConfirmPassword.Values.Text = "";
             this.lWrongNewPassword.AutoSize = false;
             this.lWrongNewPassword.Location = new Point(156, 76);
@@ -210,7 +210,7 @@ namespace Fence.Pages
             this.lWrongNewPassword.StateCommon.ShortText.Font = new Font("Tahoma", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.lWrongNewPassword.TabIndex = 1;
             this.lWrongNewPassword.Values.ExtraText = Resources.S100207;
-            this.lWrongNewPassword.Values.Image = (Image)null;
+            this.lWrongNewPassword.Values.Image = null;
             this.lWrongNewPassword.Values.Text = "";
             this.lWrongOldPassword.AutoSize = false;
             this.lWrongOldPassword.Location = new Point(159, 28);
@@ -220,7 +220,7 @@ namespace Fence.Pages
             this.lWrongOldPassword.StateCommon.ShortText.Font = new Font("Tahoma", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.lWrongOldPassword.TabIndex = 2;
             this.lWrongOldPassword.Values.ExtraText = Resources.S100207;
-            this.lWrongOldPassword.Values.Image = (Image)null;
+            this.lWrongOldPassword.Values.Image = null;
             this.lWrongOldPassword.Values.Text = "";
             this.tNewPasswordConfirm.Location = new Point(159, 171);
             this.tNewPasswordConfirm.MaxLength = 16;
@@ -241,7 +241,7 @@ namespace Fence.Pages
             this.cbShowPassword.TabIndex = 120;
             this.cbShowPassword.Text = "Отобразить пароль";
             this.cbShowPassword.Values.ExtraText = Resources.S100207;
-            this.cbShowPassword.Values.Image = (Image)null;
+            this.cbShowPassword.Values.Image = null;
             this.cbShowPassword.Values.Text = "Отобразить пароль";
             this.cbShowPassword.CheckedChanged += new EventHandler(this.cbShowPassword_CheckedChanged);
             this.tNewPassword.Location = new Point(159, 98);
@@ -270,7 +270,7 @@ namespace Fence.Pages
             this.l3.TabIndex = 131;
             this.l3.Text = "Повторите Пароль:";
             this.l3.Values.ExtraText = Resources.S100207;
-            this.l3.Values.Image = (Image)null;
+            this.l3.Values.Image = null;
             this.l3.Values.Text = "Повторите Пароль:";
             this.l2.Location = new Point(13, 101);
             this.l2.Name = "l2";
@@ -280,7 +280,7 @@ namespace Fence.Pages
             this.l2.TabIndex = 132;
             this.l2.Text = "Новый Пароль:";
             this.l2.Values.ExtraText = Resources.S100207;
-            this.l2.Values.Image = (Image)null;
+            this.l2.Values.Image = null;
             this.l2.Values.Text = "Новый Пароль:";
             this.bApply.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.bApply.Location = new Point(282, 230);
@@ -294,7 +294,7 @@ namespace Fence.Pages
             this.bApply.PaletteMode = PaletteMode.ProfessionalOffice2003;
             this.bApply.Size = new Size(90, 26);
             this.bApply.StateCommon.Back.Color1 = Color.White;
-            this.bApply.StateCommon.Back.Color2 = Color.FromArgb(byte.MaxValue, 128, 0);
+            this.bApply.StateCommon.Back.Color2 = Color.FromArgb(255, 128, 0);
             this.bApply.StateCommon.Back.ColorStyle = PaletteColorStyle.Rounded;
             this.bApply.StateCommon.Content.ShortText.Font = new Font("Tahoma", 9f);
             this.bApply.StateDisabled.Back.Color1 = Color.White;
@@ -305,7 +305,7 @@ namespace Fence.Pages
             this.bApply.StateNormal.Back.Color2 = Color.FromArgb(224, 224, 224);
             this.bApply.StateNormal.Back.ColorStyle = PaletteColorStyle.Rounded;
             this.bApply.StatePressed.Back.Color1 = Color.White;
-            this.bApply.StatePressed.Back.Color2 = Color.FromArgb(byte.MaxValue, 128, 0);
+            this.bApply.StatePressed.Back.Color2 = Color.FromArgb(255, 128, 0);
             this.bApply.StatePressed.Back.ColorStyle = PaletteColorStyle.Rounded;
             this.bApply.StateTracking.Back.Color1 = Color.White;
             this.bApply.StateTracking.Back.Color2 = Color.LightSkyBlue;
@@ -313,10 +313,10 @@ namespace Fence.Pages
             this.bApply.TabIndex = 140;
             this.bApply.Text = "ОК";
             this.bApply.Values.ExtraText = Resources.S100207;
-            this.bApply.Values.Image = (Image)null;
-            this.bApply.Values.ImageStates.ImageCheckedNormal = (Image)null;
-            this.bApply.Values.ImageStates.ImageCheckedPressed = (Image)null;
-            this.bApply.Values.ImageStates.ImageCheckedTracking = (Image)null;
+            this.bApply.Values.Image = null;
+            this.bApply.Values.ImageStates.ImageCheckedNormal = null;
+            this.bApply.Values.ImageStates.ImageCheckedPressed = null;
+            this.bApply.Values.ImageStates.ImageCheckedTracking = null;
             this.bApply.Values.Text = "ОК";
             this.bApply.Click += new EventHandler(this.bApply_Click);
             this.bCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
@@ -332,7 +332,7 @@ namespace Fence.Pages
             this.bCancel.PaletteMode = PaletteMode.ProfessionalOffice2003;
             this.bCancel.Size = new Size(90, 26);
             this.bCancel.StateCommon.Back.Color1 = Color.White;
-            this.bCancel.StateCommon.Back.Color2 = Color.FromArgb(byte.MaxValue, 128, 0);
+            this.bCancel.StateCommon.Back.Color2 = Color.FromArgb(255, 128, 0);
             this.bCancel.StateCommon.Back.ColorStyle = PaletteColorStyle.Rounded;
             this.bCancel.StateCommon.Content.ShortText.Font = new Font("Tahoma", 9f);
             this.bCancel.StateDisabled.Back.Color1 = Color.White;
@@ -343,7 +343,7 @@ namespace Fence.Pages
             this.bCancel.StateNormal.Back.Color2 = Color.FromArgb(224, 224, 224);
             this.bCancel.StateNormal.Back.ColorStyle = PaletteColorStyle.Rounded;
             this.bCancel.StatePressed.Back.Color1 = Color.White;
-            this.bCancel.StatePressed.Back.Color2 = Color.FromArgb(byte.MaxValue, 128, 0);
+            this.bCancel.StatePressed.Back.Color2 = Color.FromArgb(255, 128, 0);
             this.bCancel.StatePressed.Back.ColorStyle = PaletteColorStyle.Rounded;
             this.bCancel.StateTracking.Back.Color1 = Color.White;
             this.bCancel.StateTracking.Back.Color2 = Color.LightSkyBlue;
@@ -351,10 +351,10 @@ namespace Fence.Pages
             this.bCancel.TabIndex = 150;
             this.bCancel.Text = "Отмена";
             this.bCancel.Values.ExtraText = Resources.S100207;
-            this.bCancel.Values.Image = (Image)null;
-            this.bCancel.Values.ImageStates.ImageCheckedNormal = (Image)null;
-            this.bCancel.Values.ImageStates.ImageCheckedPressed = (Image)null;
-            this.bCancel.Values.ImageStates.ImageCheckedTracking = (Image)null;
+            this.bCancel.Values.Image = null;
+            this.bCancel.Values.ImageStates.ImageCheckedNormal = null;
+            this.bCancel.Values.ImageStates.ImageCheckedPressed = null;
+            this.bCancel.Values.ImageStates.ImageCheckedTracking = null;
             this.bCancel.Values.Text = "Отмена";
             this.bCancel.Click += new EventHandler(this.bCancel_Click);
             this.l1.Location = new Point(13, 50);
@@ -365,7 +365,7 @@ namespace Fence.Pages
             this.l1.TabIndex = 151;
             this.l1.Text = "Старый Пароль:";
             this.l1.Values.ExtraText = Resources.S100207;
-            this.l1.Values.Image = (Image)null;
+            this.l1.Values.Image = null;
             this.l1.Values.Text = "Старый Пароль:";
             this.l0.Location = new Point(12, 5);
             this.l0.Name = "l0";
@@ -375,16 +375,16 @@ namespace Fence.Pages
             this.l0.TabIndex = 152;
             this.l0.Text = "Изменение пароля";
             this.l0.Values.ExtraText = Resources.S100207;
-            this.l0.Values.Image = (Image)null;
+            this.l0.Values.Image = null;
             this.l0.Values.Text = "Изменение пароля";
             this.ep.BlinkStyle = ErrorBlinkStyle.NeverBlink;
-            this.ep.ContainerControl = (ContainerControl)this;
-            this.AcceptButton = (IButtonControl)this.bApply;
+            this.ep.ContainerControl = this;
+            this.AcceptButton = this.bApply;
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.CancelButton = (IButtonControl)this.bCancel;
+            this.CancelButton = this.bCancel;
             this.ClientSize = new Size(392, 276);
-            this.Controls.Add((Control)this.pContent);
+            this.Controls.Add(this.pContent);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "ChangePassword";
