@@ -483,7 +483,7 @@ namespace Fence.Pages
     private void bApply_Click(object sender, EventArgs e)
     {
       // Set to true when any check fails.
-      bool validate = false;
+      bool bIsError = false;
       // Clears the marks from an earlier attempt before checking again.
       this.ep.Clear();
       this.ep.SetIconPadding(this.tUserEmail, 3);
@@ -497,7 +497,7 @@ namespace Fence.Pages
       {
         this.lWrongEmail.Text = Properties.Resources.S100104;
         this.ep.SetError(this.tUserEmail, Properties.Resources.S100104);
-        validate = true;
+        bIsError = true;
       }
       else
       {
@@ -506,30 +506,31 @@ namespace Fence.Pages
         {
           this.lWrongEmail.Text = Properties.Resources.S100105;
           this.ep.SetError(this.tUserEmail, Properties.Resources.S100105);
-          validate = true;
+          bIsError = true;
         }
       }
 
-      // An Id of -1 marks the "own question" entry. The custom text is required only then.
-      if (((ControlQuestionInfo)this.cbQuestion.SelectedItem).Id == -1 && String.IsNullOrEmpty(this.tCustomQuestion.Text.Trim()))
+      // CUSTOM_QUESTION_ID marks the "own question" entry. The custom text is required only then.
+      if (((ControlQuestionInfo)this.cbQuestion.SelectedItem).Id == ControlQuestionInfo.CUSTOM_QUESTION_ID && String.IsNullOrEmpty(this.tCustomQuestion.Text.Trim()))
       {
         this.lWrongQuestion.Text = Properties.Resources.S100110;
         this.ep.SetError(this.tCustomQuestion, Properties.Resources.S100110);
-        validate = true;
+        bIsError = true;
       }
 
       if (String.IsNullOrEmpty(this.tAnswer.Text.Trim()))
       {
         this.lWrongAnswer.Text = Properties.Resources.S100111;
         this.ep.SetError(this.tAnswer, Properties.Resources.S100111);
-        validate = true;
+        bIsError = true;
       }
 
       // Every check runs before this return, so all bad fields are marked at once.
-      if (validate) { return; }
+      if (bIsError) { return; }
       ControlQuestionInfo cqitem = (ControlQuestionInfo)this.cbQuestion.SelectedItem;
-      // The server receives the trimmed custom text for -1, and otherwise the list item's Text.
-      string question = cqitem.Id == -1 ? this.tCustomQuestion.Text.Trim() : cqitem.Text;
+      // The server receives the trimmed custom text for the own question, and otherwise the list
+      // item's Text.
+      string question = cqitem.Id == ControlQuestionInfo.CUSTOM_QUESTION_ID ? this.tCustomQuestion.Text.Trim() : cqitem.Text;
       this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
       // The call runs on the UI thread, so the form is blocked until it returns. The wait cursor
       // is the only feedback meanwhile.
@@ -571,7 +572,7 @@ namespace Fence.Pages
     private void cbQuestion_SelectedIndexChanged(object sender, EventArgs e)
     {
 
-      if (((ControlQuestionInfo)this.cbQuestion.SelectedItem).Id == -1)
+      if (((ControlQuestionInfo)this.cbQuestion.SelectedItem).Id == ControlQuestionInfo.CUSTOM_QUESTION_ID)
       {
         this.pCustomQuestion.Visible = true;
         this.tCustomQuestion.Focus();
