@@ -29,7 +29,7 @@ namespace Fence.Pages
 
         private CheckUpdateStateHandler d_check_updates;
         private FilterStatusChangedHandler d_status_changed;
-        private OpenPopupUiHandler d_open_pupup_ui;
+        private OpenPopupUiHandler d_open_popup_ui;
         private ActivateFormHandler d_activate_form;
         private CloseFormHandler d_close_form;
         private OpenAllowResourcePopup d_allow_resource;
@@ -81,7 +81,7 @@ namespace Fence.Pages
             // Delegates are built once and reused by the Invoke calls from non-UI threads.
             this.d_check_updates = new CheckUpdateStateHandler(this.CheckUpdateState);
             this.d_status_changed = new FilterStatusChangedHandler(this.FilterStatusChanged);
-            this.d_open_pupup_ui = new OpenPopupUiHandler(this.OpenPopupUi);
+            this.d_open_popup_ui = new OpenPopupUiHandler(this.OpenPopupUi);
             this.d_activate_form = new ActivateFormHandler(this.Activate);
             this.d_close_form = new CloseFormHandler(this.Close);
             this.d_allow_resource = new OpenAllowResourcePopup(this.ShowAllowResourcePopup);
@@ -599,7 +599,7 @@ namespace Fence.Pages
         /// </summary>
         public void ShowPopup()
         {
-            this.Invoke(this.d_open_pupup_ui);
+            this.Invoke(this.d_open_popup_ui);
         }
 
         /// <summary>
@@ -677,10 +677,10 @@ namespace Fence.Pages
                 }
 
                 List<CategoryInfo> Categories;
-                string r = db.db_filter.GetResourceToAllow(out Categories);
-                if (r != null)
+                string sHost = db.db_filter.GetResourceToAllow(out Categories);
+                if (sHost != null)
                 {
-                    this.m_AllowResourcePopup.FillForm(r, Categories);
+                    this.m_AllowResourcePopup.FillForm(sHost, Categories);
                     this.m_AllowResourcePopup.SetPositionNearTray();
                     this.m_AllowResourcePopup.Show();
                     this.m_AllowResourcePopup.Focus();
@@ -792,13 +792,13 @@ namespace Fence.Pages
         {
             // The help file is looked up next to the application. Without it an error message is
             // shown instead of starting a process.
-            if (!File.Exists(App.AppPath + "help.chm"))
+            if (!File.Exists(App.AppPath + App.HELP_FILENAME))
             {
                 MessageForm.Show(Resources.S200300, Resources.S200000, MessageFormIcon.Error, MessageFormButtons.OK);
                 return;
             }
             Process p = new Process();
-            p.StartInfo.FileName = App.AppPath + "help.chm";
+            p.StartInfo.FileName = App.AppPath + App.HELP_FILENAME;
             p.Start();
         }
 
