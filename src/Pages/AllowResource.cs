@@ -126,7 +126,7 @@ namespace Fence.Pages
 			try
 			{
 				// Open for lock
-				EventWaitHandle evtLocker = EventWaitHandle.OpenExisting("Local\\BB7C7D30-A3B6-4977-A32F-AEA8A8AF6CEE");
+				EventWaitHandle evtLocker = EventWaitHandle.OpenExisting(AppData.EVENT_ALLOW_RESOURCE_POPUP_CLOSED);
 				if (this.Visible)
 				{
 					// Lock GUI to avoid new page opened while this window opened
