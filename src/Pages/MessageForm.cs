@@ -82,7 +82,7 @@ namespace Fence.Pages
             this.ll_more.Location = new System.Drawing.Point(68, 50);
             this.ll_more.Margin = new Padding(0);
             this.ll_more.Name = "ll_more";
-            this.ll_more.Size = new System.Drawing.Size(220, ICON_MARGIN_V);
+            this.ll_more.Size = new System.Drawing.Size(220, 18);
             this.ll_more.StateNormal.Padding = new Padding(0);
             this.ll_more.StateNormal.ShortText.Font = new System.Drawing.Font("Verdana", 10F);
             this.ll_more.TabIndex = 1;
@@ -161,45 +161,45 @@ namespace Fence.Pages
             SizeF sizef = grfx.MeasureString(this.m_sMessage, this.m_MessageFont);
             // The wrap width comes from MaximumSize, not the current width: 500 - 24 = 476, or 476
             // - (48 + 14 + 6) = 408 with an icon.
-            int Width = this.MaximumSize.Width - TEXT_MARGIN_H * 2;
+            int nTextWidth = this.MaximumSize.Width - TEXT_MARGIN_H * 2;
             if (this.m_bShowIcon)
             {
-                Width = Width - (this.pbIcon.Width + ICON_MARGIN_LEFT + ICON_MARGIN_RIGHT);
+                nTextWidth = nTextWidth - (this.pbIcon.Width + ICON_MARGIN_LEFT + ICON_MARGIN_RIGHT);
             }
             // Only a message wider than the limit is measured again with that width, which wraps
             // it; a shorter one keeps its single-line size.
-            if (sizef.Width > Width)
+            if (sizef.Width > nTextWidth)
             {
-                sizef = grfx.MeasureString(this.m_sMessage, this.m_MessageFont, Width);
+                sizef = grfx.MeasureString(this.m_sMessage, this.m_MessageFont, nTextWidth);
             }
-            int Left = this.m_bShowIcon ? (this.pbIcon.Width + ICON_MARGIN_LEFT + ICON_MARGIN_RIGHT + TEXT_MARGIN_H) : TEXT_MARGIN_H;
-            grfx.DrawString(this.m_sMessage, this.m_MessageFont, Brushes.Black, new RectangleF(Left, TEXT_TOP_MARGIN, sizef.Width, sizef.Height));
+            int nTextLeft = this.m_bShowIcon ? (this.pbIcon.Width + ICON_MARGIN_LEFT + ICON_MARGIN_RIGHT + TEXT_MARGIN_H) : TEXT_MARGIN_H;
+            grfx.DrawString(this.m_sMessage, this.m_MessageFont, Brushes.Black, new RectangleF(nTextLeft, TEXT_TOP_MARGIN, sizef.Width, sizef.Height));
             // The form is never narrower than the button row, so a short message does not squeeze
             // the buttons.
-            this.Width = Math.Max(Left + (int)sizef.Width + TEXT_MARGIN_H, this.GetButtonsRequiredWidth());
+            this.Width = Math.Max(nTextLeft + (int)sizef.Width + TEXT_MARGIN_H, this.GetButtonsRequiredWidth());
             // The start value is the button panel plus the space below it; the text or icon block
             // is added on top.
-            int H = this.pButtons.Height + this.Height - this.pButtons.Bottom;
+            int nHeight = this.pButtons.Height + this.Height - this.pButtons.Bottom;
             if (this.m_bShowIcon)
             {
                 // With an icon the block is the larger of 36 + 48 = 84 and 46 + text height.
-                H += Math.Max(ICON_MARGIN_V * 2 + this.pbIcon.Height, TEXT_TOP_MARGIN + TEXT_BOTTOM_MARGIN + (int)sizef.Height);
+                nHeight += Math.Max(ICON_MARGIN_V * 2 + this.pbIcon.Height, TEXT_TOP_MARGIN + TEXT_BOTTOM_MARGIN + (int)sizef.Height);
             }
             else
             {
-                H += TEXT_TOP_MARGIN + TEXT_BOTTOM_MARGIN + (int)sizef.Height;
+                nHeight += TEXT_TOP_MARGIN + TEXT_BOTTOM_MARGIN + (int)sizef.Height;
             }
             if (this.ll_more.Visible)
             {
                 // The link sits directly under the text and adds its own 18 pixels to the form
                 // height.
                 this.ll_more.Top = TEXT_TOP_MARGIN + (int)sizef.Height;
-                this.ll_more.Left = Left;
-                this.Height = this.ll_more.Height + H;
+                this.ll_more.Left = nTextLeft;
+                this.Height = this.ll_more.Height + nHeight;
             }
             else
             {
-                this.Height = H;
+                this.Height = nHeight;
             }
         }
 
@@ -236,13 +236,13 @@ namespace Fence.Pages
             int BtnWidth = this.GetButtonsRequiredWidth();
             // Buttons are centered: with one button this works out to (panel width - button width)
             // / 2.
-            int Left = (this.pButtons.Width - BtnWidth) / 2 + (BUTTONS_MARGIN * 2);
+            int nLeft = (this.pButtons.Width - BtnWidth) / 2 + (BUTTONS_MARGIN * 2);
             for (int i = 0; i < ButtonsSet.Count; i++)
             {
                 ButtonsSet[i].Top = 0;
-                ButtonsSet[i].Left = Left;
+                ButtonsSet[i].Left = nLeft;
                 this.pButtons.Controls.Add(ButtonsSet[i]);
-                Left = Left + ButtonsSet[i].Width + BUTTONS_MARGIN;
+                nLeft = nLeft + ButtonsSet[i].Width + BUTTONS_MARGIN;
             }
         }
 
@@ -275,19 +275,19 @@ namespace Fence.Pages
         {
             // These buttons are built only to read their widths and are never added to the form.
             List<FenceButton> ButtonsSet = this.GetButtonsSet();
-            int num = 0;
+            int nWidth = 0;
             for (int i = 0; i < ButtonsSet.Count; i++)
             {
                 if (i == 0)
                 {
-                    num += ButtonsSet[i].Width;
+                    nWidth += ButtonsSet[i].Width;
                 }
                 else
                 {
-                    num += ButtonsSet[i].Width + BUTTONS_MARGIN;
+                    nWidth += ButtonsSet[i].Width + BUTTONS_MARGIN;
                 }
             }
-            return num + (BUTTONS_MARGIN * 2 * 2);
+            return nWidth + (BUTTONS_MARGIN * 2 * 2);
         }
 
         public static DialogResult Show(string Message)
