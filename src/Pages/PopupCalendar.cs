@@ -18,23 +18,23 @@ namespace Fence.Pages
 	/// </summary>
 	public class PopupCalendar : Fence.Controls.PopupForm
 	{
+        private System.ComponentModel.IContainer components;
+        private ComponentFactory.Krypton.Toolkit.KryptonPanel pContent;
+        private MonthCalendar mc;
         /// <summary>
         /// Set by Value while it assigns the date, so an event that assignment raises is not
         /// reported and does not close the popup.
         /// </summary>
-        private System.ComponentModel.IContainer components;
-        private ComponentFactory.Krypton.Toolkit.KryptonPanel pContent;
-        private MonthCalendar mc;
         private bool m_bIsUpdate = false;
 
-        private Fence.Controls.DateChangedEventHandler h = null;
+        private Fence.Controls.DateChangedEventHandler m_DateChanged = null;
         public event Fence.Controls.DateChangedEventHandler OnDateChanged
         {
-            // Synchronized accessors lock on this instance while combining into h.
+            // Synchronized accessors lock on this instance while combining into m_DateChanged.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add {h += value;}
+            add {m_DateChanged += value;}
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove {h -= value;}
+            remove {m_DateChanged -= value;}
         }
         private ComponentFactory.Krypton.Toolkit.KryptonBorderEdge beRight;
         private ComponentFactory.Krypton.Toolkit.KryptonBorderEdge beLeft;
@@ -111,7 +111,7 @@ namespace Fence.Pages
             this.mc.TabIndex = 0;
             this.mc.TitleBackColor = System.Drawing.Color.LightSkyBlue;
             this.mc.TitleForeColor = System.Drawing.Color.Black;
-            this.mc.DateSelected += new System.Windows.Forms.DateRangeEventHandler(this.mc_DateChanged);
+            this.mc.DateSelected += new System.Windows.Forms.DateRangeEventHandler(this.mc_DateSelected);
             // 
             // beRight
             // 
@@ -191,10 +191,10 @@ namespace Fence.Pages
 		/// Wired to DateSelected alone: moving through months or days changes the date without
 		/// picking it, and a pick is reported once.
 		/// </summary>
-		private void mc_DateChanged(object sender, System.Windows.Forms.DateRangeEventArgs e)
+		private void mc_DateSelected(object sender, System.Windows.Forms.DateRangeEventArgs e)
 		{
             if (m_bIsUpdate){m_bIsUpdate = false; return;}
-            if (h != null) h(this, new DateChangedEventArgs(e.Start));
+            if (m_DateChanged != null) m_DateChanged(this, new DateChangedEventArgs(e.Start));
             // Pauses the UI thread 150 ms between notifying subscribers and closing.
             System.Threading.Thread.Sleep(150);
             this.Close();
