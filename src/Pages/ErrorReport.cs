@@ -31,14 +31,14 @@ namespace Fence.Pages
                 {
                     String ExDescription = String.Format("OS Version: {0}\n", Environment.OSVersion.VersionString);
 
-                    String s = String.Empty;
-                    foreach (System.Security.Principal.IdentityReference r in System.Security.Principal.WindowsIdentity.GetCurrent().Groups)
+                    String sGroups = String.Empty;
+                    foreach (System.Security.Principal.IdentityReference group in System.Security.Principal.WindowsIdentity.GetCurrent().Groups)
                     {
-                        if (!String.IsNullOrEmpty(s))
-                            s += ", ";
-                        s += r.Value;
+                        if (!String.IsNullOrEmpty(sGroups))
+                            sGroups += ", ";
+                        sGroups += group.Value;
                     }
-                    ExDescription += String.Format("Windows User Groups: {0}\n", s);
+                    ExDescription += String.Format("Windows User Groups: {0}\n", sGroups);
                     ExDescription += String.Format(".NET Framework Version: {0}\n\n", Environment.Version.ToString());
 
                     ExDescription += Error.StackTrace;
