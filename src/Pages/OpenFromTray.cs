@@ -273,7 +273,7 @@ namespace Fence.Pages
 
             l = new KryptonLabel();
             l.Text = Fence.Properties.Resources.S100704;
-            l.Location = new System.Drawing.Point(0, lTemp.Bottom + 4);
+            l.Location = new System.Drawing.Point(0, lTemp.Bottom + LABEL_ITEM_Y_OFFSET);
             l.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
             l.StateCommon.ShortText.Font = ft;
 
@@ -283,7 +283,7 @@ namespace Fence.Pages
             if (!db.AppData.DirtySexRoot.IsChecked)
             {
                 l = new KryptonLabel();
-                l.Location = new System.Drawing.Point(0, lTemp.Bottom + 4);
+                l.Location = new System.Drawing.Point(0, lTemp.Bottom + LABEL_ITEM_Y_OFFSET);
                 l.Text = db.AppData.DirtySexRoot.Title + ": ";
                 l.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
                 l.StateCommon.ShortText.Font = ft;
@@ -308,7 +308,7 @@ namespace Fence.Pages
             if (!db.AppData.SocialRoot.IsChecked)
             {
                 l = new KryptonLabel();
-                l.Location = new System.Drawing.Point(0, lTemp.Bottom + 4);
+                l.Location = new System.Drawing.Point(0, lTemp.Bottom + LABEL_ITEM_Y_OFFSET);
                 l.Text = db.AppData.SocialRoot.Title + ": ";
                 l.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
                 l.StateCommon.ShortText.Font = ft;
